@@ -1,0 +1,7 @@
+/// <summary>
+/// Text for the sent-invitations screen. It has only a window title.
+/// </summary>
+public class XAlliance_PlayerIn_SentInvitations_Screen
+{
+    public string Win_Name { get { return Language.listId["id2149"]; } }
+}

@@ -1,0 +1,88 @@
+/// <summary>
+/// Barracks dialog texts. The Tab_ properties use the neighbouring keys id892 to id895 for the
+/// dialog's tabs.
+/// </summary>
+public class XBarracks_Dialog {
+    public string Training {
+        get {
+            return (string)Language.listId["id1049"];
+        }
+    }
+
+    public string NotEnoughFood {
+        get {
+            return (string)Language.listId["id2012"];
+        }
+    }
+
+    public string Tab_Forces {
+        get {
+            return (string)Language.listId["id893"];
+        }
+    }
+
+    public string Cost {
+        get {
+            return (string)Language.listId["id1085"];
+        }
+    }
+
+    public string Discount {
+        get {
+            return (string)Language.listId["id897"];
+        }
+    }
+
+    public string NoForcesToTrain {
+        get {
+            return (string)Language.listId["id896"];
+        }
+    }
+
+    public string ReachedLimitOnNumberOfTrainedTroops {
+        get {
+            return (string)Language.listId["id6075"];
+        }
+    }
+
+    public string GeneralValueRenewal {
+        get {
+            return (string)Language.listId["id898"];
+        }
+    }
+
+    public string Tab_Lazaret {
+        get {
+            return (string)Language.listId["id895"];
+        }
+    }
+
+    public string There_Is {
+        get {
+            return (string)Language.listId["id899"];
+        }
+    }
+
+    public string Tab_Training {
+        get {
+            return (string)Language.listId["id894"];
+        }
+    }
+
+    public string Tab_Info {
+        get {
+            return (string)Language.listId["id892"];
+        }
+    }
+
+    /// <summary>
+    /// This text names two conditions that block demolition, being the last barracks or training in
+    /// progress. The checks themselves live elsewhere.
+    /// </summary>
+    public string YouCantDemolishBarracksIfItIsLastOneInCityOrIfWarriorTrainingProcessIsRunning {
+        get {
+            return (string)Language.listId["id2683"];
+        }
+    }
+
+}

@@ -1,0 +1,21 @@
+/// <summary>
+/// Localized texts for the invite-friends screen.
+/// </summary>
+public class XInvateFriends
+{
+    public string JoinTheGame
+    {
+        get
+        {
+            return Language.listId["id12606"];
+        }
+    }
+
+    public string PlayWithYourFriends
+    {
+        get
+        {
+            return Language.listId["id12605"];
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using ExitGames.Client.Photon;
+using Loaders;
+using UnityEngine;
+
+/// <summary>
+/// Holds the two texts of the screen for buying hero experience. Both are looked up again on every
+/// read.
+/// </summary>
+public class XPalaceWarrior_BuyHeroExperience_Screen
+{
+	public string Win_Name
+	{
+		get
+		{
+			return (string)Language.listId["id2645"];
+		}
+	}
+
+	public string PlayerHas
+	{
+		get
+		{
+			return (string)Language.listId["id2646"];
+		}
+	}
+}

@@ -1,0 +1,44 @@
+/// <summary>
+/// Hero bonus screen labels. Military and Economic use id2914 and id2913, not the stronghold dialog
+/// keys, so changing one screen's text leaves the other unchanged.
+/// </summary>
+public class XPalaceWarrior_HeroBonuses_Screen
+{
+    public string Military { get { return Language.listId["id2914"]; } }
+
+    public string Economic { get { return Language.listId["id2913"]; } }
+
+    public string Win_Name { get { return Language.listId["id2634"]; } }
+
+    public string PowerOfHero { get { return Language.listId["id2620"]; } }
+
+    public string PowerOfForces { get { return Language.listId["id2621"]; } }
+
+    public string CapacityOfForces { get { return Language.listId["id2625"]; } }
+
+    public string AttackOfForces { get { return Language.listId["id2624"]; } }
+
+    public string AttackOfCavalry { get { return Language.listId["id2622"]; } }
+
+    public string DefenceOfInfantry { get { return Language.listId["id2623"]; } }
+
+    /// <summary>
+    /// Might, Crit, WeakeningDefenceOfMonster and SpeedOfCuring read consecutive keys id2630 to
+    /// id2633, just before Win_Name (id2634).
+    /// </summary>
+    public string MightOfHero { get { return Language.listId["id2630"]; } }
+
+    public string CritOfHero { get { return Language.listId["id2631"]; } }
+
+    public string WeakeningDefenceOfMonster { get { return Language.listId["id2632"]; } }
+
+    public string SpeedOfCuring { get { return Language.listId["id2633"]; } }
+
+    public string SpeedOfResearches { get { return Language.listId["id2627"]; } }
+
+    public string SpeedOfConstruction { get { return Language.listId["id2626"]; } }
+
+    public string SpeedOfTraining { get { return Language.listId["id2628"]; } }
+
+    public string SpeedOfMarch { get { return Language.listId["id2629"]; } }
+}

@@ -1,0 +1,19 @@
+/// <summary>
+/// Text for the unit storage dialog. Every property reads the language table when it is accessed.
+/// </summary>
+public class XStorage_Dialog
+{
+    public string ReturnAll { get { return Language.listId["id1175"]; } }
+    public string ForcesInTheCity { get { return Language.listId["id1167"]; } }
+    public string Storage { get { return Language.listId["id1178"]; } }
+    public string ForcesInStorage { get { return Language.listId["id1168"]; } }
+    public string Tab_Storage { get { return Language.listId["id1166"]; } }
+    public string Tab_Info { get { return Language.listId["id1165"]; } }
+    public string NotEnoughPlace { get { return Language.listId["id1180"]; } }
+    public string StorageCapacity { get { return Language.listId["id1169"]; } }
+    public string HideInStorage { get { return Language.listId["id1177"]; } }
+    /// <summary>
+    /// Prompt for choosing a unit type and amount to transfer, or dragging instead.
+    /// </summary>
+    public string ChooseUnitTypeAndAmountToTransferOrJustDragIt { get { return Language.listId["id1176"]; } }
+}

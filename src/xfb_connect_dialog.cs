@@ -1,0 +1,82 @@
+using Braredex.Raven.Localization;
+
+/// <summary>
+/// Text for the Facebook linking dialog. Reward and success keys come from the id634x range.
+/// </summary>
+public class XFB_Connect_Dialog
+{
+    /// <summary>
+    /// This key, id11956, is far later than this dialog's other keys.
+    /// </summary>
+    public string Win_ChangeName
+    {
+        get
+        {
+            return Language.listId["id11956"];
+        }
+    }
+
+    public string PlayerRewardText
+    {
+        get
+        {
+            return Language.listId["id6343"];
+        }
+    }
+
+    public string ForLinkingToFacebookConnectYouWillGetSpecialReward
+    {
+        get
+        {
+            return Language.listId["id1716"];
+        }
+    }
+
+    public string LinkYourGameProfileToFacebookConnectServiceAndYouWillBeAbleToControlItFromAnyDeviceWithoutLosingPreviouslyAchievedProgress
+    {
+        get
+        {
+            return Language.listId["id1715"];
+        }
+    }
+
+    public string Win_Name
+    {
+        get
+        {
+            return Language.listId["id1713"];
+        }
+    }
+
+    public string ServiceLinked
+    {
+        get
+        {
+            return Language.listId["id1718"];
+        }
+    }
+
+    public string ActivatedFollowingFacebookAccount
+    {
+        get
+        {
+            return Language.listId["id1719"];
+        }
+    }
+
+    public string SuccessfulActivateFBConnect
+    {
+        get
+        {
+            return Language.listId["id6342"];
+        }
+    }
+
+    public string NotLinked
+    {
+        get
+        {
+            return Language.listId["id1714"];
+        }
+    }
+}
