@@ -1,6 +1,4 @@
 using System;
-using ExitGames.Client.Photon;
-using Loaders;
 using UnityEngine;
 
 /// <summary>
