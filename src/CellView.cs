@@ -99,11 +99,13 @@ public class CellView : InteractiveMapObject
 
     private void CreatePlacementLabel()
     {
-        var viewLabelPrefab = (GameObject)Instantiate(Resources.Load<GameObject>("ViewPrefabs/ViewLabel/ViewLabel"));
-        if (viewLabelPrefab == null)
+        var viewLabelResource = Resources.Load<GameObject>("ViewPrefabs/ViewLabel/ViewLabel");
+        if (viewLabelResource == null)
         {
             return;
         }
+
+        var viewLabelPrefab = (GameObject)Instantiate(viewLabelResource);
 
         viewLabelPrefab.name = "placementLabel";
         // Parenting before setting localPosition makes the offset relative to this cell.

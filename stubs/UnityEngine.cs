@@ -23,10 +23,13 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Copies a GameObject with its components; anything else gives null.
+        /// Copies a GameObject with its components; anything else gives null. Like the engine, it
+        /// throws when there is nothing to copy.
         /// </summary>
         public static Object Instantiate(Object original)
         {
+            if (original == null)
+                throw new System.ArgumentException("The Object you want to instantiate is null.");
             var source = original as GameObject;
             if (source == null)
                 return null;

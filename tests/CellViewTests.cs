@@ -75,6 +75,9 @@ public class CellViewTests : IDisposable
 
         Assert.Equal(new Vector3(50f, -60f), label.localPosition);
         Assert.Equal("2", label.gameObject.GetComponent<ViewLabel>().Text);
+
+        Resources.Register("ViewPrefabs/ViewLabel/ViewLabel", null);
+        Assert.Null(StartedCell(2).transform.Find("placementLabel"));
     }
 
     [Fact]
