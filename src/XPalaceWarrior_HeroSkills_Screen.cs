@@ -1,0 +1,64 @@
+/// <summary>
+/// Each property below reads the text table again on every call, so it returns whatever the table
+/// holds at that moment. Only the list properties in other classes keep a copy from their first
+/// read.
+/// </summary>
+public class XPalaceWarrior_HeroSkills_Screen
+{
+	public string Tab_AdditionalSkills
+	{
+		get
+		{
+			return (string)Language.listId["id2637"];
+		}
+	}
+	public string TabMainSkills
+	{
+		get
+		{
+			return (string)Language.listId["id7925"];
+		}
+	}
+	public string Win_Name
+	{
+		get
+		{
+			return (string)Language.listId["id2635"];
+		}
+	}
+	public string YouCanInstantlyRestoreHeroEnergy
+	{
+		get
+		{
+			return (string)Language.listId["id12594"];
+		}
+	}
+	public string PointsOfSkills
+	{
+		get
+		{
+			return (string)Language.listId["id2638"];
+		}
+	}
+	public string Level
+	{
+		get
+		{
+			return (string)Language.listId["id2639"];
+		}
+	}
+	public string TabInvadersSkills
+	{
+		get
+		{
+			return (string)Language.listId["id7926"];
+		}
+	}
+	public string Tab_Skills
+	{
+		get
+		{
+			return (string)Language.listId["id2636"];
+		}
+	}
+}
