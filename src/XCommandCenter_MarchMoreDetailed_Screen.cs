@@ -360,9 +360,7 @@ public class XCommandCenter_MarchMoreDetailed_Screen {
     private SimpleJson.JSONArray _AmountGradation;
     public SimpleJson.JSONArray AmountGradation {
         get {
-            // The comparison goes through JSONNode, so the library's own equality operator decides
-            // what counts as empty.
-            if (_AmountGradation != (SimpleJson.JSONNode) null)
+            if (_AmountGradation != null)
                 return _AmountGradation;
             // The list is built once. Texts added here keep the language that was active at the
             // first access, even if the table is reloaded later.

@@ -435,7 +435,7 @@ public class XDailyCompetitions_Dialog {
         get {
             // Only a null field means "not built yet". An array that is already built is returned
             // even if it is empty.
-            if ((SimpleJson.JSONNode)_TasksForCompetitionName != (object)null) {
+            if (_TasksForCompetitionName != null) {
                 return _TasksForCompetitionName;
             }
             _TasksForCompetitionName = new SimpleJson.JSONArray();
@@ -452,7 +452,7 @@ public class XDailyCompetitions_Dialog {
     /// </summary>
     public SimpleJson.JSONArray LeagueName {
         get {
-            if ((SimpleJson.JSONNode)_LeagueName != (object)null) {
+            if (_LeagueName != null) {
                 return _LeagueName;
             }
             _LeagueName = new SimpleJson.JSONArray();
@@ -468,7 +468,7 @@ public class XDailyCompetitions_Dialog {
     /// </summary>
     public SimpleJson.JSONArray TasksForCompetition {
         get {
-            if ((SimpleJson.JSONNode)_TasksForCompetition != (object)null) {
+            if (_TasksForCompetition != null) {
                 return _TasksForCompetition;
             }
             _TasksForCompetition = new SimpleJson.JSONArray();

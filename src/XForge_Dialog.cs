@@ -407,7 +407,7 @@ public class XForge_Dialog {
     private SimpleJson.JSONArray _BonusesOfMaterialsForCraft;
     public SimpleJson.JSONArray BonusesOfMaterialsForCraft {
         get {
-            if (_BonusesOfMaterialsForCraft != (SimpleJson.JSONNode) null)
+            if (_BonusesOfMaterialsForCraft != null)
                 return _BonusesOfMaterialsForCraft;
             _BonusesOfMaterialsForCraft = new SimpleJson.JSONArray();
             // The key order sets each bonus's index. The list runs id3318 to id3330 (13 entries),
@@ -426,7 +426,7 @@ public class XForge_Dialog {
     private SimpleJson.JSONArray _Material_Types;
     public SimpleJson.JSONArray Material_Types {
         get {
-            if (_Material_Types != (SimpleJson.JSONNode) null)
+            if (_Material_Types != null)
                 return _Material_Types;
             _Material_Types = new SimpleJson.JSONArray();
             // Callers index this list by material type, so the count and order here must match the

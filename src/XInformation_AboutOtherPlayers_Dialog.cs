@@ -219,7 +219,7 @@ public class XInformation_AboutOtherPlayers_Dialog {
     /// </summary>
     public SimpleJson.JSONArray Statistics_List {
         get {
-            if ((SimpleJson.JSONNode)_Statistics_List != (object)null) {
+            if (_Statistics_List != null) {
                 return _Statistics_List;
             }
             _Statistics_List = new SimpleJson.JSONArray();

@@ -72,7 +72,7 @@ public class XItems_Mass_Use {
     /// </summary>
     public SimpleJson.JSONArray longTap_Btns {
         get {
-            if ((SimpleJson.JSONNode)_longTap_Btns != (object)null) {
+            if (_longTap_Btns != null) {
                 return _longTap_Btns;
             }
             _longTap_Btns = new SimpleJson.JSONArray();

@@ -21,7 +21,7 @@ public class XLiders
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._Description_1 != (object)null)
+			if (this._Description_1 != null)
 			{
 				return this._Description_1;
 			}
@@ -39,7 +39,7 @@ public class XLiders
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._Names_2 != (object)null)
+			if (this._Names_2 != null)
 			{
 				return this._Names_2;
 			}
@@ -57,7 +57,7 @@ public class XLiders
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._ShortDescription_1 != (object)null)
+			if (this._ShortDescription_1 != null)
 			{
 				return this._ShortDescription_1;
 			}
@@ -73,7 +73,7 @@ public class XLiders
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._ShortDescription_2 != (object)null)
+			if (this._ShortDescription_2 != null)
 			{
 				return this._ShortDescription_2;
 			}
@@ -89,7 +89,7 @@ public class XLiders
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._Names_1 != (object)null)
+			if (this._Names_1 != null)
 			{
 				return this._Names_1;
 			}
@@ -105,7 +105,7 @@ public class XLiders
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._Bonuses != (object)null)
+			if (this._Bonuses != null)
 			{
 				return this._Bonuses;
 			}
@@ -123,7 +123,7 @@ public class XLiders
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._Description_2 != (object)null)
+			if (this._Description_2 != null)
 			{
 				return this._Description_2;
 			}

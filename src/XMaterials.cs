@@ -14,7 +14,7 @@ public class XMaterials {
     /// </summary>
     public SimpleJson.JSONArray Description {
         get {
-            if ((SimpleJson.JSONNode)_Description != (object)null) {
+            if (_Description != null) {
                 return _Description;
             }
             _Description = new SimpleJson.JSONArray();
@@ -31,7 +31,7 @@ public class XMaterials {
     /// </summary>
     public SimpleJson.JSONArray Name {
         get {
-            if ((SimpleJson.JSONNode)_Name != (object)null) {
+            if (_Name != null) {
                 return _Name;
             }
             _Name = new SimpleJson.JSONArray();

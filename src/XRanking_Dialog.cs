@@ -103,7 +103,7 @@ public class XRanking_Dialog {
         get {
             // The list is built once per instance. Later language changes do not reach an already
             // built list.
-            if (_RatingType_Zero != (SimpleJson.JSONNode) null)
+            if (_RatingType_Zero != null)
                 return _RatingType_Zero;
             _RatingType_Zero = new SimpleJson.JSONArray();
             Language.AddRange(_RatingType_Zero, "id7693,id7694,id7695,id7696,id7697,id7698");
@@ -114,7 +114,7 @@ public class XRanking_Dialog {
     private SimpleJson.JSONArray _RatingType;
     public SimpleJson.JSONArray RatingType {
         get {
-            if (_RatingType != (SimpleJson.JSONNode) null)
+            if (_RatingType != null)
                 return _RatingType;
             _RatingType = new SimpleJson.JSONArray();
             Language.AddRange(_RatingType, "id7554,id7555,id7556,id7557,id7558,id7559");
@@ -129,7 +129,7 @@ public class XRanking_Dialog {
     private SimpleJson.JSONArray _Periods;
     public SimpleJson.JSONArray Periods {
         get {
-            if (_Periods != (SimpleJson.JSONNode) null)
+            if (_Periods != null)
                 return _Periods;
             _Periods = new SimpleJson.JSONArray();
             Language.AddRange(_Periods, "id7550,id7551,id7552,id7553");

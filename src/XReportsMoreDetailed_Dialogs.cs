@@ -644,7 +644,7 @@ public class XReportsMoreDetailed_Dialogs
 		{
 			// Any non-null field means the list was already built, so AddRange runs at most once
 			// per instance and entries are never added twice.
-			if ((SimpleJson.JSONNode)this._BonusesList != (object)null)
+			if (this._BonusesList != null)
 			{
 				return this._BonusesList;
 			}
@@ -668,7 +668,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._ActionNotCompleted_Onslaught != (object)null)
+			if (this._ActionNotCompleted_Onslaught != null)
 			{
 				return this._ActionNotCompleted_Onslaught;
 			}
@@ -686,7 +686,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._ActionNotCompleted_Attack != (object)null)
+			if (this._ActionNotCompleted_Attack != null)
 			{
 				return this._ActionNotCompleted_Attack;
 			}
@@ -704,7 +704,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._HeroMilitaryBonusList != (object)null)
+			if (this._HeroMilitaryBonusList != null)
 			{
 				return this._HeroMilitaryBonusList;
 			}
@@ -722,7 +722,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._ActionNotCompleted_Reinforcements != (object)null)
+			if (this._ActionNotCompleted_Reinforcements != null)
 			{
 				return this._ActionNotCompleted_Reinforcements;
 			}
@@ -740,7 +740,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._HeroInvadersBonusList != (object)null)
+			if (this._HeroInvadersBonusList != null)
 			{
 				return this._HeroInvadersBonusList;
 			}
@@ -757,7 +757,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._ActionNotCompleted_Espionage != (object)null)
+			if (this._ActionNotCompleted_Espionage != null)
 			{
 				return this._ActionNotCompleted_Espionage;
 			}
@@ -776,7 +776,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._HeroEconomicBonusList != (object)null)
+			if (this._HeroEconomicBonusList != null)
 			{
 				return this._HeroEconomicBonusList;
 			}

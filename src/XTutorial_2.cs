@@ -15,7 +15,7 @@ public class XTutorial_2
 		{
 			// A non-null field short-circuits the lookup, so AddRange for this list runs only once
 			// per instance.
-			if ((SimpleJson.JSONNode)this._MarchBoostMarchAndReport != (object)null)
+			if (this._MarchBoostMarchAndReport != null)
 			{
 				return this._MarchBoostMarchAndReport;
 			}
@@ -33,7 +33,7 @@ public class XTutorial_2
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._AmmunitionDepotConstruction != (object)null)
+			if (this._AmmunitionDepotConstruction != null)
 			{
 				return this._AmmunitionDepotConstruction;
 			}
@@ -49,7 +49,7 @@ public class XTutorial_2
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._WelcomeChoiceFraction != (object)null)
+			if (this._WelcomeChoiceFraction != null)
 			{
 				return this._WelcomeChoiceFraction;
 			}
@@ -67,7 +67,7 @@ public class XTutorial_2
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._MeetPlayerAndVip != (object)null)
+			if (this._MeetPlayerAndVip != null)
 			{
 				return this._MeetPlayerAndVip;
 			}
@@ -85,7 +85,7 @@ public class XTutorial_2
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._ConductResearch != (object)null)
+			if (this._ConductResearch != null)
 			{
 				return this._ConductResearch;
 			}
@@ -101,7 +101,7 @@ public class XTutorial_2
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._TroopPreparationAndSpeedUp != (object)null)
+			if (this._TroopPreparationAndSpeedUp != null)
 			{
 				return this._TroopPreparationAndSpeedUp;
 			}
@@ -117,7 +117,7 @@ public class XTutorial_2
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._Report != (object)null)
+			if (this._Report != null)
 			{
 				return this._Report;
 			}
@@ -135,7 +135,7 @@ public class XTutorial_2
 	{
 		get
 		{
-			if ((SimpleJson.JSONNode)this._ConstructConveyorBootCamp != (object)null)
+			if (this._ConstructConveyorBootCamp != null)
 			{
 				return this._ConstructConveyorBootCamp;
 			}

@@ -5,16 +5,9 @@ using System.Collections.Generic;
 namespace SimpleJson
 {
     /// <summary>
-    /// Base of every JSON value; the text classes only cast to it to compare with null.
-    /// </summary>
-    public class JSONNode
-    {
-    }
-
-    /// <summary>
     /// A list of texts, kept in the order they were added.
     /// </summary>
-    public class JSONArray : JSONNode
+    public class JSONArray
     {
         readonly List<string> items = new List<string>();
 
