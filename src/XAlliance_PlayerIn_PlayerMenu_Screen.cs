@@ -8,35 +8,35 @@ public class XAlliance_PlayerIn_PlayerMenu_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id2121"];
+			return Language.listId["id2121"];
 		}
 	}
 	public string SendReinforcements
 	{
 		get
 		{
-			return (string)Language.listId["id2120"];
+			return Language.listId["id2120"];
 		}
 	}
 	public string SendPresent
 	{
 		get
 		{
-			return (string)Language.listId["id2122"];
+			return Language.listId["id2122"];
 		}
 	}
 	public string Win_Name
 	{
 		get
 		{
-			return (string)Language.listId["id2117"];
+			return Language.listId["id2117"];
 		}
 	}
 	public string SendMessage
 	{
 		get
 		{
-			return (string)Language.listId["id2119"];
+			return Language.listId["id2119"];
 		}
 	}
 }

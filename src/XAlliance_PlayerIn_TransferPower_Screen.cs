@@ -7,28 +7,28 @@ public class XAlliance_PlayerIn_TransferPower_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id2160"];
+			return Language.listId["id2160"];
 		}
 	}
 	public string NoMembersInClan
 	{
 		get
 		{
-			return (string)Language.listId["id7745"];
+			return Language.listId["id7745"];
 		}
 	}
 	public string Win_Name
 	{
 		get
 		{
-			return (string)Language.listId["id2159"];
+			return Language.listId["id2159"];
 		}
 	}
 	public string NoPlayerInClan
 	{
 		get
 		{
-			return (string)Language.listId["id7747"];
+			return Language.listId["id7747"];
 		}
 	}
 }

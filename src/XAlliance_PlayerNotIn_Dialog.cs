@@ -11,7 +11,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id716"];
+			return Language.listId["id716"];
 		}
 	}
 
@@ -21,7 +21,7 @@ public class XAlliance_PlayerNotIn_Dialog
 		// class enforces any length.
 		get
 		{
-			return (string)Language.listId["id2026"];
+			return Language.listId["id2026"];
 		}
 	}
 
@@ -29,7 +29,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2027"];
+			return Language.listId["id2027"];
 		}
 	}
 
@@ -37,7 +37,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2030"];
+			return Language.listId["id2030"];
 		}
 	}
 
@@ -45,7 +45,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2064"];
+			return Language.listId["id2064"];
 		}
 	}
 
@@ -53,7 +53,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2057"];
+			return Language.listId["id2057"];
 		}
 	}
 
@@ -61,7 +61,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2061"];
+			return Language.listId["id2061"];
 		}
 	}
 
@@ -69,7 +69,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2039"];
+			return Language.listId["id2039"];
 		}
 	}
 
@@ -77,7 +77,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2031"];
+			return Language.listId["id2031"];
 		}
 	}
 
@@ -85,7 +85,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2032"];
+			return Language.listId["id2032"];
 		}
 	}
 
@@ -93,7 +93,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2055"];
+			return Language.listId["id2055"];
 		}
 	}
 
@@ -101,7 +101,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2048"];
+			return Language.listId["id2048"];
 		}
 	}
 
@@ -109,7 +109,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2035"];
+			return Language.listId["id2035"];
 		}
 	}
 
@@ -117,7 +117,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2054"];
+			return Language.listId["id2054"];
 		}
 	}
 
@@ -125,7 +125,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2041"];
+			return Language.listId["id2041"];
 		}
 	}
 
@@ -134,7 +134,7 @@ public class XAlliance_PlayerNotIn_Dialog
 		// This is only descriptive text as well. The 3 to 20 range it shows is not checked here.
 		get
 		{
-			return (string)Language.listId["id715"];
+			return Language.listId["id715"];
 		}
 	}
 
@@ -142,7 +142,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id714"];
+			return Language.listId["id714"];
 		}
 	}
 
@@ -150,7 +150,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2062"];
+			return Language.listId["id2062"];
 		}
 	}
 
@@ -158,7 +158,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2047"];
+			return Language.listId["id2047"];
 		}
 	}
 
@@ -166,7 +166,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2029"];
+			return Language.listId["id2029"];
 		}
 	}
 
@@ -174,7 +174,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2063"];
+			return Language.listId["id2063"];
 		}
 	}
 
@@ -182,7 +182,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2028"];
+			return Language.listId["id2028"];
 		}
 	}
 
@@ -190,7 +190,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2024"];
+			return Language.listId["id2024"];
 		}
 	}
 
@@ -198,7 +198,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2033"];
+			return Language.listId["id2033"];
 		}
 	}
 
@@ -206,7 +206,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2056"];
+			return Language.listId["id2056"];
 		}
 	}
 
@@ -216,7 +216,7 @@ public class XAlliance_PlayerNotIn_Dialog
 		// texts can differ.
 		get
 		{
-			return (string)Language.listId["id2036"];
+			return Language.listId["id2036"];
 		}
 	}
 
@@ -225,7 +225,7 @@ public class XAlliance_PlayerNotIn_Dialog
 		// This property just returns a label. Any real check of tag length must happen elsewhere.
 		get
 		{
-			return (string)Language.listId["id2043"];
+			return Language.listId["id2043"];
 		}
 	}
 
@@ -233,7 +233,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2042"];
+			return Language.listId["id2042"];
 		}
 	}
 
@@ -241,7 +241,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2044"];
+			return Language.listId["id2044"];
 		}
 	}
 
@@ -249,7 +249,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2051"];
+			return Language.listId["id2051"];
 		}
 	}
 
@@ -257,7 +257,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2025"];
+			return Language.listId["id2025"];
 		}
 	}
 
@@ -265,7 +265,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2053"];
+			return Language.listId["id2053"];
 		}
 	}
 
@@ -273,7 +273,7 @@ public class XAlliance_PlayerNotIn_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2052"];
+			return Language.listId["id2052"];
 		}
 	}
 }

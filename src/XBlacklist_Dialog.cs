@@ -7,35 +7,35 @@ public class XBlacklist_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id2416"];
+			return Language.listId["id2416"];
 		}
 	}
 	public string ContactsNotFound
 	{
 		get
 		{
-			return (string)Language.listId["id2493"];
+			return Language.listId["id2493"];
 		}
 	}
 	public string Win_Name
 	{
 		get
 		{
-			return (string)Language.listId["id1925"];
+			return Language.listId["id1925"];
 		}
 	}
 	public string CommentToContact
 	{
 		get
 		{
-			return (string)Language.listId["id2418"];
+			return Language.listId["id2418"];
 		}
 	}
 	public string BlockedUserWontSendYouLettersAndYouWontSeeHisChatMessages
 	{
 		get
 		{
-			return (string)Language.listId["id2417"];
+			return Language.listId["id2417"];
 		}
 	}
 }

@@ -8,259 +8,259 @@ public class XBookmarks_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id933"];
+			return Language.listId["id933"];
 		}
 	}
 	public string ColourOfBookmark
 	{
 		get
 		{
-			return (string)Language.listId["id2807"];
+			return Language.listId["id2807"];
 		}
 	}
 	public string ChooseBookmarkColour
 	{
 		get
 		{
-			return (string)Language.listId["id934"];
+			return Language.listId["id934"];
 		}
 	}
 	public string NoBookmarkMatchesParameters
 	{
 		get
 		{
-			return (string)Language.listId["id925"];
+			return Language.listId["id925"];
 		}
 	}
 	public string ThereIsNot
 	{
 		get
 		{
-			return (string)Language.listId["id1117"];
+			return Language.listId["id1117"];
 		}
 	}
 	public string YouCanIncreaseAmountBookmarks
 	{
 		get
 		{
-			return (string)Language.listId["id7736"];
+			return Language.listId["id7736"];
 		}
 	}
 	public string Bookmarks
 	{
 		get
 		{
-			return (string)Language.listId["id924"];
+			return Language.listId["id924"];
 		}
 	}
 	public string Power
 	{
 		get
 		{
-			return (string)Language.listId["id1116"];
+			return Language.listId["id1116"];
 		}
 	}
 	public string Location
 	{
 		get
 		{
-			return (string)Language.listId["id931"];
+			return Language.listId["id931"];
 		}
 	}
 	public string AmountBookmarks
 	{
 		get
 		{
-			return (string)Language.listId["id7738"];
+			return Language.listId["id7738"];
 		}
 	}
 	public string QuantityOfResourse
 	{
 		get
 		{
-			return (string)Language.listId["id936"];
+			return Language.listId["id936"];
 		}
 	}
 	public string YouCanChangeCommentAndColour
 	{
 		get
 		{
-			return (string)Language.listId["id930"];
+			return Language.listId["id930"];
 		}
 	}
 	public string ThisIsYourCity
 	{
 		get
 		{
-			return (string)Language.listId["id1114"];
+			return Language.listId["id1114"];
 		}
 	}
 	public string GoToCoordinates
 	{
 		get
 		{
-			return (string)Language.listId["id937"];
+			return Language.listId["id937"];
 		}
 	}
 	public string EditBookmark
 	{
 		get
 		{
-			return (string)Language.listId["id938"];
+			return Language.listId["id938"];
 		}
 	}
 	public string AttachBookmark
 	{
 		get
 		{
-			return (string)Language.listId["id1087"];
+			return Language.listId["id1087"];
 		}
 	}
 	public string Comment
 	{
 		get
 		{
-			return (string)Language.listId["id2806"];
+			return Language.listId["id2806"];
 		}
 	}
 	public string Level
 	{
 		get
 		{
-			return (string)Language.listId["id1115"];
+			return Language.listId["id1115"];
 		}
 	}
 	public string YourComment
 	{
 		get
 		{
-			return (string)Language.listId["id932"];
+			return Language.listId["id932"];
 		}
 	}
 	public string YouAreSureIncreaseAmountBookmarks
 	{
 		get
 		{
-			return (string)Language.listId["id7740"];
+			return Language.listId["id7740"];
 		}
 	}
 	public string All
 	{
 		get
 		{
-			return (string)Language.listId["id927"];
+			return Language.listId["id927"];
 		}
 	}
 	public string YouSureDeleteBookmark
 	{
 		get
 		{
-			return (string)Language.listId["id941"];
+			return Language.listId["id941"];
 		}
 	}
 	public string MaximumBookmarks
 	{
 		get
 		{
-			return (string)Language.listId["id7735"];
+			return Language.listId["id7735"];
 		}
 	}
 	public string Alliance
 	{
 		get
 		{
-			return (string)Language.listId["id1118"];
+			return Language.listId["id1118"];
 		}
 	}
 	public string EnteredWrongCoordinates
 	{
 		get
 		{
-			return (string)Language.listId["id929"];
+			return Language.listId["id929"];
 		}
 	}
 	public string BtnIncrease
 	{
 		get
 		{
-			return (string)Language.listId["id7737"];
+			return Language.listId["id7737"];
 		}
 	}
 	public string Coordinates
 	{
 		get
 		{
-			return (string)Language.listId["id2805"];
+			return Language.listId["id2805"];
 		}
 	}
 	public string DeleteBookmark
 	{
 		get
 		{
-			return (string)Language.listId["id940"];
+			return Language.listId["id940"];
 		}
 	}
 	public string NoBookmarksAreMade
 	{
 		get
 		{
-			return (string)Language.listId["id926"];
+			return Language.listId["id926"];
 		}
 	}
 	public string YouCanAddYourCommentToBookmark
 	{
 		get
 		{
-			return (string)Language.listId["id2875"];
+			return Language.listId["id2875"];
 		}
 	}
 	public string ToAddBookmark
 	{
 		get
 		{
-			return (string)Language.listId["id2316"];
+			return Language.listId["id2316"];
 		}
 	}
 	public string LocationLevel
 	{
 		get
 		{
-			return (string)Language.listId["id935"];
+			return Language.listId["id935"];
 		}
 	}
 	public string LimitBookmarksPlayerCanIncreaseAmount
 	{
 		get
 		{
-			return (string)Language.listId["id7739"];
+			return Language.listId["id7739"];
 		}
 	}
 	public string EnterCoordinates
 	{
 		get
 		{
-			return (string)Language.listId["id928"];
+			return Language.listId["id928"];
 		}
 	}
 	public string YouCanAddBookmarkAndComment
 	{
 		get
 		{
-			return (string)Language.listId["id1084"];
+			return Language.listId["id1084"];
 		}
 	}
 	public string AddBookmark
 	{
 		get
 		{
-			return (string)Language.listId["id939"];
+			return Language.listId["id939"];
 		}
 	}
 	public string UseBookmarks
 	{
 		get
 		{
-			return (string)Language.listId["id7734"];
+			return Language.listId["id7734"];
 		}
 	}
 }

@@ -6,20 +6,20 @@ using SimpleJson;
 /// </summary>
 public class XBoosts
 {
-	public string WinNameDefenceIncrease				{get{return (string) Language.listId["id958"];}} 
-	public string WinNameHeroXp				{get{return (string) Language.listId["id959"];}} 
-	public string WinNameProductionFood				{get{return (string) Language.listId["id954"];}} 
-	public string WinNameProductionStone				{get{return (string) Language.listId["id956"];}} 
-	public string YouHaveActiveBoostOfThisCategory				{get{return (string) Language.listId["id1089"];}} 
-	public string BoostIsActivated				{get{return (string) Language.listId["id1202"];}} 
-	public string WinNameProductionMetal				{get{return (string) Language.listId["id955"];}} 
-	public string BoostsWinName				{get{return (string) Language.listId["id978"];}} 
-	public string WinNameNonAgression				{get{return (string) Language.listId["id960"];}} 
-	public string YouSureYouWantToActivateNewBoost				{get{return (string) Language.listId["id1090"];}} 
-	public string WinNameProductionWood				{get{return (string) Language.listId["id953"];}} 
-	public string WinNameProductionSilver				{get{return (string) Language.listId["id957"];}} 
-	public string WinNameUsageResourceFood				{get{return (string) Language.listId["id961"];}} 
-	public string WinNameAttackIncrease				{get{return (string) Language.listId["id952"];}} 
+	public string WinNameDefenceIncrease				{get{return Language.listId["id958"];}} 
+	public string WinNameHeroXp				{get{return Language.listId["id959"];}} 
+	public string WinNameProductionFood				{get{return Language.listId["id954"];}} 
+	public string WinNameProductionStone				{get{return Language.listId["id956"];}} 
+	public string YouHaveActiveBoostOfThisCategory				{get{return Language.listId["id1089"];}} 
+	public string BoostIsActivated				{get{return Language.listId["id1202"];}} 
+	public string WinNameProductionMetal				{get{return Language.listId["id955"];}} 
+	public string BoostsWinName				{get{return Language.listId["id978"];}} 
+	public string WinNameNonAgression				{get{return Language.listId["id960"];}} 
+	public string YouSureYouWantToActivateNewBoost				{get{return Language.listId["id1090"];}} 
+	public string WinNameProductionWood				{get{return Language.listId["id953"];}} 
+	public string WinNameProductionSilver				{get{return Language.listId["id957"];}} 
+	public string WinNameUsageResourceFood				{get{return Language.listId["id961"];}} 
+	public string WinNameAttackIncrease				{get{return Language.listId["id952"];}} 
 
 	/// <summary>
 	/// Built once on first read. Later language changes do not rebuild it.

@@ -7,189 +7,189 @@ public class XBuildingInfo
 	{
 		get
 		{
-			return (string)Language.listId["id1083"];
+			return Language.listId["id1083"];
 		}
 	}
 	public string BuildingLevel
 	{
 		get
 		{
-			return (string)Language.listId["id859"];
+			return Language.listId["id859"];
 		}
 	}
 	public string BuildForGold
 	{
 		get
 		{
-			return (string)Language.listId["id1082"];
+			return Language.listId["id1082"];
 		}
 	}
 	public string BuildingNIsntConstructedYet
 	{
 		get
 		{
-			return (string)Language.listId["id3155"];
+			return Language.listId["id3155"];
 		}
 	}
 	public string ProgressOfPerformance
 	{
 		get
 		{
-			return (string)Language.listId["id2342"];
+			return Language.listId["id2342"];
 		}
 	}
 	public string YouHave
 	{
 		get
 		{
-			return (string)Language.listId["id6804"];
+			return Language.listId["id6804"];
 		}
 	}
 	public string ReachedMaxLevelOfBuilding
 	{
 		get
 		{
-			return (string)Language.listId["id2862"];
+			return Language.listId["id2862"];
 		}
 	}
 	public string ImproveForResources
 	{
 		get
 		{
-			return (string)Language.listId["id949"];
+			return Language.listId["id949"];
 		}
 	}
 	public string Destroy
 	{
 		get
 		{
-			return (string)Language.listId["id1195"];
+			return Language.listId["id1195"];
 		}
 	}
 	public string CostOfImprove
 	{
 		get
 		{
-			return (string)Language.listId["id950"];
+			return Language.listId["id950"];
 		}
 	}
 	public string BuildingsRemovalInProgress
 	{
 		get
 		{
-			return (string)Language.listId["id1070"];
+			return Language.listId["id1070"];
 		}
 	}
 	public string DisassembleBuildingForFreeTwiceFasterThanItWasBuilt
 	{
 		get
 		{
-			return (string)Language.listId["id1199"];
+			return Language.listId["id1199"];
 		}
 	}
 	public string Building
 	{
 		get
 		{
-			return (string)Language.listId["id861"];
+			return Language.listId["id861"];
 		}
 	}
 	public string Level
 	{
 		get
 		{
-			return (string)Language.listId["id719"];
+			return Language.listId["id719"];
 		}
 	}
 	public string UseTorchToDestroyBuildingImmediately
 	{
 		get
 		{
-			return (string)Language.listId["id1198"];
+			return Language.listId["id1198"];
 		}
 	}
 	public string PlayerHas
 	{
 		get
 		{
-			return (string)Language.listId["id1197"];
+			return Language.listId["id1197"];
 		}
 	}
 	public string Disassemble
 	{
 		get
 		{
-			return (string)Language.listId["id1196"];
+			return Language.listId["id1196"];
 		}
 	}
 	public string BuildingsConstructionInProgress
 	{
 		get
 		{
-			return (string)Language.listId["id1068"];
+			return Language.listId["id1068"];
 		}
 	}
 	public string CostOfConstraction
 	{
 		get
 		{
-			return (string)Language.listId["id947"];
+			return Language.listId["id947"];
 		}
 	}
 	public string RewardImprove
 	{
 		get
 		{
-			return (string)Language.listId["id858"];
+			return Language.listId["id858"];
 		}
 	}
 	public string BuildForResources
 	{
 		get
 		{
-			return (string)Language.listId["id948"];
+			return Language.listId["id948"];
 		}
 	}
 	public string RequirementImprove
 	{
 		get
 		{
-			return (string)Language.listId["id855"];
+			return Language.listId["id855"];
 		}
 	}
 	public string BuildingRemoval
 	{
 		get
 		{
-			return (string)Language.listId["id1194"];
+			return Language.listId["id1194"];
 		}
 	}
 	public string ResearchLevel
 	{
 		get
 		{
-			return (string)Language.listId["id946"];
+			return Language.listId["id946"];
 		}
 	}
 	public string LevelOfBuilding
 	{
 		get
 		{
-			return (string)Language.listId["id862"];
+			return Language.listId["id862"];
 		}
 	}
 	public string YouCanRemoveBuilding
 	{
 		get
 		{
-			return (string)Language.listId["id860"];
+			return Language.listId["id860"];
 		}
 	}
 	public string BuildingsAvailableForConstruction
 	{
 		get
 		{
-			return (string)Language.listId["id11890"];
+			return Language.listId["id11890"];
 		}
 	}
 }

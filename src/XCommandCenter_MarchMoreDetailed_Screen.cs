@@ -1,13 +1,12 @@
 /// <summary>
 /// Read-only text accessors for the detailed march screen. Every getter looks its key up in
 /// Language.listId on each call, so a text reflects whatever language table is loaded at that
-/// moment. The cast to string means a key mapped to a non-string value fails at the call site
-/// instead of being carried along.
+/// moment.
 /// </summary>
 public class XCommandCenter_MarchMoreDetailed_Screen {
     public string NoDataOnTimeOfArrival {
         get {
-            return (string)Language.listId["id2774"];
+            return Language.listId["id2774"];
         }
     }
 
@@ -17,19 +16,19 @@ public class XCommandCenter_MarchMoreDetailed_Screen {
     /// </summary>
     public string YourLocationNAttacksJarlN {
         get {
-            return (string)Language.listId["id199"];
+            return Language.listId["id199"];
         }
     }
 
     public string TroopReturnsFromCityJarlN {
         get {
-            return (string)Language.listId["id206"];
+            return Language.listId["id206"];
         }
     }
 
     public string UnknownCommander {
         get {
-            return (string)Language.listId["id825"];
+            return Language.listId["id825"];
         }
     }
 
@@ -39,97 +38,97 @@ public class XCommandCenter_MarchMoreDetailed_Screen {
     /// </summary>
     public string ImproveBuildingWatchTowerToGetInformationAboutPresenceOfHeroInTroopOfEnemyThatIsAttackingYou {
         get {
-            return (string)Language.listId["id2776"];
+            return Language.listId["id2776"];
         }
     }
 
     public string SendingReinforcement {
         get {
-            return (string)Language.listId["id2758"];
+            return Language.listId["id2758"];
         }
     }
 
     public string Researches {
         get {
-            return (string)Language.listId["id2673"];
+            return Language.listId["id2673"];
         }
     }
 
     public string Unknown {
         get {
-            return (string)Language.listId["id3316"];
+            return Language.listId["id3316"];
         }
     }
 
     public string YouAreAttackedByJarlN {
         get {
-            return (string)Language.listId["id6268"];
+            return Language.listId["id6268"];
         }
     }
 
     public string YouSentResourcesToJarlNInCityN {
         get {
-            return (string)Language.listId["id207"];
+            return Language.listId["id207"];
         }
     }
 
     public string ShowBonusesOfTroop {
         get {
-            return (string)Language.listId["id2669"];
+            return Language.listId["id2669"];
         }
     }
 
     public string ToYouIsMovingReinforcement {
         get {
-            return (string)Language.listId["id2768"];
+            return Language.listId["id2768"];
         }
     }
 
     public string Owner {
         get {
-            return (string)Language.listId["id2665"];
+            return Language.listId["id2665"];
         }
     }
 
     public string SkillsOfHero {
         get {
-            return (string)Language.listId["id2671"];
+            return Language.listId["id2671"];
         }
     }
 
     public string IsAttacking {
         get {
-            return (string)Language.listId["id2763"];
+            return Language.listId["id2763"];
         }
     }
 
     public string YouAttackCityOfJarlN {
         get {
-            return (string)Language.listId["id6266"];
+            return Language.listId["id6266"];
         }
     }
 
     public string TimeOfArrivalIsUnknown {
         get {
-            return (string)Language.listId["id2771"];
+            return Language.listId["id2771"];
         }
     }
 
     public string TroopOfEnemy {
         get {
-            return (string)Language.listId["id2773"];
+            return Language.listId["id2773"];
         }
     }
 
     public string HideBonusesOfEnemyTroop {
         get {
-            return (string)Language.listId["id2764"];
+            return Language.listId["id2764"];
         }
     }
 
     public string YourLocationNAttacksUnknownJarl {
         get {
-            return (string)Language.listId["id1813"];
+            return Language.listId["id1813"];
         }
     }
 
@@ -139,217 +138,217 @@ public class XCommandCenter_MarchMoreDetailed_Screen {
     /// </summary>
     public string Medium {
         get {
-            return (string)Language.listId["id3333"];
+            return Language.listId["id3333"];
         }
     }
 
     public string YouBeenSentResources {
         get {
-            return (string)Language.listId["id2769"];
+            return Language.listId["id2769"];
         }
     }
 
     public string ImproveBuildingWatchTowerToGetInformationAboutEnemyTroopThatIsAttackingYou {
         get {
-            return (string)Language.listId["id2775"];
+            return Language.listId["id2775"];
         }
     }
 
     public string TroopReturnsFromLocationN {
         get {
-            return (string)Language.listId["id203"];
+            return Language.listId["id203"];
         }
     }
 
     public string JarlNSentReinforcementToLocationN {
         get {
-            return (string)Language.listId["id209"];
+            return Language.listId["id209"];
         }
     }
 
     public string TradeCaravanReturnsFromCityN {
         get {
-            return (string)Language.listId["id208"];
+            return Language.listId["id208"];
         }
     }
 
     public string SendingResources {
         get {
-            return (string)Language.listId["id2760"];
+            return Language.listId["id2760"];
         }
     }
 
     public string ShowBonusesOfEnemyTroop {
         get {
-            return (string)Language.listId["id2766"];
+            return Language.listId["id2766"];
         }
     }
 
     public string YouBeenAttacked {
         get {
-            return (string)Language.listId["id2762"];
+            return Language.listId["id2762"];
         }
     }
 
     public string Buildings {
         get {
-            return (string)Language.listId["id2672"];
+            return Language.listId["id2672"];
         }
     }
 
     public string ReturnOfTroop {
         get {
-            return (string)Language.listId["id2761"];
+            return Language.listId["id2761"];
         }
     }
 
     public string Little {
         get {
-            return (string)Language.listId["id3332"];
+            return Language.listId["id3332"];
         }
     }
 
     public string Attack {
         get {
-            return (string)Language.listId["id2663"];
+            return Language.listId["id2663"];
         }
     }
 
     public string Hero {
         get {
-            return (string)Language.listId["id2666"];
+            return Language.listId["id2666"];
         }
     }
 
     public string YouAttackLocationN {
         get {
-            return (string)Language.listId["id204"];
+            return Language.listId["id204"];
         }
     }
 
     public string AttacksUnknownPlayer {
         get {
-            return (string)Language.listId["id2772"];
+            return Language.listId["id2772"];
         }
     }
 
     public string HeroBackAfterFightWithInvaders {
         get {
-            return (string)Language.listId["id7980"];
+            return Language.listId["id7980"];
         }
     }
 
     public string ReturnOfHero {
         get {
-            return (string)Language.listId["id7981"];
+            return Language.listId["id7981"];
         }
     }
 
     public string JarlNSentYouReinforcement {
         get {
-            return (string)Language.listId["id6269"];
+            return Language.listId["id6269"];
         }
     }
 
     public string Many {
         get {
-            return (string)Language.listId["id3334"];
+            return Language.listId["id3334"];
         }
     }
 
     public string ToGetMoreInformationAboutEnemyGoToWatchtowerAndUpgradeIt {
         get {
-            return (string)Language.listId["id6115"];
+            return Language.listId["id6115"];
         }
     }
 
     public string ReinforceSendInLocationN {
         get {
-            return (string)Language.listId["id8152"];
+            return Language.listId["id8152"];
         }
     }
 
     public string Espionage {
         get {
-            return (string)Language.listId["id2757"];
+            return Language.listId["id2757"];
         }
     }
 
     public string YouSentEspionageIntoCityJarlN {
         get {
-            return (string)Language.listId["id205"];
+            return Language.listId["id205"];
         }
     }
 
     public string Target {
         get {
-            return (string)Language.listId["id2664"];
+            return Language.listId["id2664"];
         }
     }
 
     public string HideBonusesOfTroop {
         get {
-            return (string)Language.listId["id2670"];
+            return Language.listId["id2670"];
         }
     }
 
     public string YouBeenAttackedBy {
         get {
-            return (string)Language.listId["id2770"];
+            return Language.listId["id2770"];
         }
     }
 
     public string Sent {
         get {
-            return (string)Language.listId["id2767"];
+            return Language.listId["id2767"];
         }
     }
 
     public string YouSentReinforcementsToJarlN {
         get {
-            return (string)Language.listId["id6267"];
+            return Language.listId["id6267"];
         }
     }
 
     public string Resources {
         get {
-            return (string)Language.listId["id2759"];
+            return Language.listId["id2759"];
         }
     }
 
     public string JarlNSentYouResources {
         get {
-            return (string)Language.listId["id5835"];
+            return Language.listId["id5835"];
         }
     }
 
     public string ResourceProductionInLocationNInProgress {
         get {
-            return (string)Language.listId["id202"];
+            return Language.listId["id202"];
         }
     }
 
     public string Troop {
         get {
-            return (string)Language.listId["id2667"];
+            return Language.listId["id2667"];
         }
     }
 
     public string ImproveBuildingWatchTowerToGetInformationAboutExactNumberOfTroopOfEnemyThatIsAttackingYou {
         get {
-            return (string)Language.listId["id2777"];
+            return Language.listId["id2777"];
         }
     }
 
     public string TotalNumberOfForces {
         get {
-            return (string)Language.listId["id2668"];
+            return Language.listId["id2668"];
         }
     }
 
     public string OnslaughtOnLocationNIsPerformed {
         get {
-            return (string)Language.listId["id7706"];
+            return Language.listId["id7706"];
         }
     }
 

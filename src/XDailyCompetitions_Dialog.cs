@@ -18,67 +18,67 @@ public class XDailyCompetitions_Dialog {
 	
     /// <summary>
     /// Each text property below does a fresh lookup on every read, so it returns whatever
-    /// Language.listId holds for that key at the time of the call. The key must be present and its
-    /// value castable to string, or the read fails at the cast or the lookup.
+    /// Language.listId holds for that key at the time of the call. The key must be present, or the
+    /// read fails at the lookup.
     /// </summary>
     public string Leagues {
         get {
-            return (string)Language.listId["id6119"];
+            return Language.listId["id6119"];
         }
     }
     public string MyClanInRanking {
         get {
-            return (string)Language.listId["id11598"];
+            return Language.listId["id11598"];
         }
     }
     public string Tab_Clan {
         get {
-            return (string)Language.listId["id11639"];
+            return Language.listId["id11639"];
         }
     }
     public string InThisDailyCompetitionWithinFixedTimeJarlsfightAmongEachOtherForRightToTakeHighestRankingStepAndGetTheirRewardYouAlsoReceiveSpecialPrizesForAchievementOfEachCheckpoint {
         get {
-            return (string)Language.listId["id5561"];
+            return Language.listId["id5561"];
         }
     }
     public string Tab_Points {
         get {
-            return (string)Language.listId["id11558"];
+            return Language.listId["id11558"];
         }
     }
     public string Connected_Win_Name_PointsMemberClan {
         get {
-            return (string)Language.listId["id660"];
+            return Language.listId["id660"];
         }
     }
     public string UntilEndOfCompetition {
         get {
-            return (string)Language.listId["id6116"];
+            return Language.listId["id6116"];
         }
     }
     public string Tab_Info {
         get {
-            return (string)Language.listId["id5559"];
+            return Language.listId["id5559"];
         }
     }
     public string Clan {
         get {
-            return (string)Language.listId["id5551"];
+            return Language.listId["id5551"];
         }
     }
     public string NoDailyQuests {
         get {
-            return (string)Language.listId["id5579"];
+            return Language.listId["id5579"];
         }
     }
     public string ParticipateInDailyCompetitionsAndGetForThisVariousItemsResourcesGoldAndOtherValuablePrizesWhichWillProvideYouWithAdditionalAdvantageOverEnemy {
         get {
-            return (string)Language.listId["id5548"];
+            return Language.listId["id5548"];
         }
     }
     public string New {
         get {
-            return (string)Language.listId["id5554"];
+            return Language.listId["id5554"];
         }
     }
     /// <summary>
@@ -87,142 +87,142 @@ public class XDailyCompetitions_Dialog {
     /// </summary>
     public string ThisCompetitionBetweenKingdomsWhichAnyJarl_Task_Text {
         get {
-            return (string)Language.listId["id11612"];
+            return Language.listId["id11612"];
         }
     }
     public string Completed {
         get {
-            return (string)Language.listId["id5555"];
+            return Language.listId["id5555"];
         }
     }
     public string EarningPoints {
         get {
-            return (string)Language.listId["id791"];
+            return Language.listId["id791"];
         }
     }
     public string TabInvadersAndBonus {
         get {
-            return (string)Language.listId["id11884"];
+            return Language.listId["id11884"];
         }
     }
     public string PointsJarlsWhoJoinedTheClanAfterCompetitionNotCountTheTotalClanPoints {
         get {
-            return (string)Language.listId["id11672"];
+            return Language.listId["id11672"];
         }
     }
     public string JarlsMustDefeatInvaders {
         get {
-            return (string)Language.listId["id7876"];
+            return Language.listId["id7876"];
         }
     }
     public string Active {
         get {
-            return (string)Language.listId["id7542"];
+            return Language.listId["id7542"];
         }
     }
     public string AllJarlsTakingTopPlacesInTheResultsTableOfTheQuestWillBeRightfullyRewardedForTheirCourageAndDetermination {
         get {
-            return (string)Language.listId["id5580"];
+            return Language.listId["id5580"];
         }
     }
     public string Upcoming {
         get {
-            return (string)Language.listId["id7544"];
+            return Language.listId["id7544"];
         }
     }
     public string Expected {
         get {
-            return (string)Language.listId["id5553"];
+            return Language.listId["id5553"];
         }
     }
     public string ClanAchievements {
         get {
-            return (string)Language.listId["id5847"];
+            return Language.listId["id5847"];
         }
     }
     public string PlayerLeague {
         get {
-            return (string)Language.listId["id788"];
+            return Language.listId["id788"];
         }
     }
     public string BeCompletedIn {
         get {
-            return (string)Language.listId["id5556"];
+            return Language.listId["id5556"];
         }
     }
     public string YourLeague {
         get {
-            return (string)Language.listId["id5571"];
+            return Language.listId["id5571"];
         }
     }
     public string YouCanViewListOfAllLeaguesInCompetition {
         get {
-            return (string)Language.listId["id6263"];
+            return Language.listId["id6263"];
         }
     }
     public string ClanPoints {
         get {
-            return (string)Language.listId["id5866"];
+            return Language.listId["id5866"];
         }
     }
     public string Achievements {
         get {
-            return (string)Language.listId["id5566"];
+            return Language.listId["id5566"];
         }
     }
     public string Elite {
         get {
-            return (string)Language.listId["id5550"];
+            return Language.listId["id5550"];
         }
     }
     public string Tasks {
         get {
-            return (string)Language.listId["id5568"];
+            return Language.listId["id5568"];
         }
     }
     public string PositionInRanking {
         get {
-            return (string)Language.listId["id12642"];
+            return Language.listId["id12642"];
         }
     }
     public string TimeLimitBonus {
         get {
-            return (string)Language.listId["id7919"];
+            return Language.listId["id7919"];
         }
     }
     public string Bonus {
         get {
-            return (string)Language.listId["id7918"];
+            return Language.listId["id7918"];
         }
     }
     public string Points {
         get {
-            return (string)Language.listId["id5567"];
+            return Language.listId["id5567"];
         }
     }
     public string ToParticipateInThisKindOfCompetitionYouHaveToJoinClan {
         get {
-            return (string)Language.listId["id6118"];
+            return Language.listId["id6118"];
         }
     }
     public string Ended {
         get {
-            return (string)Language.listId["id7543"];
+            return Language.listId["id7543"];
         }
     }
     public string OnCompetition {
         get {
-            return (string)Language.listId["id792"];
+            return Language.listId["id792"];
         }
     }
     public string CompetitionWillStartIn {
         get {
-            return (string)Language.listId["id5563"];
+            return Language.listId["id5563"];
         }
     }
     public string ShowMore {
         get {
-            return (string)Language.listId["id8254"];
+            return Language.listId["id8254"];
         }
     }
     /// <summary>
@@ -231,22 +231,22 @@ public class XDailyCompetitions_Dialog {
     /// </summary>
     public string EarningPoints_btn {
         get {
-            return (string)Language.listId["id790"];
+            return Language.listId["id790"];
         }
     }
     public string Tab_Rating {
         get {
-            return (string)Language.listId["id5560"];
+            return Language.listId["id5560"];
         }
     }
     public string WillStartIn {
         get {
-            return (string)Language.listId["id5557"];
+            return Language.listId["id5557"];
         }
     }
     public string EarnPointsByCompletingFollowingTasksDependingOnNumberOfCompletedTasksAndAsResultScoredPointsWillChangeSizeOfRewardYouGetAfterCompletionOfCompetition {
         get {
-            return (string)Language.listId["id5565"];
+            return Language.listId["id5565"];
         }
     }
     /// <summary>
@@ -255,77 +255,77 @@ public class XDailyCompetitions_Dialog {
     /// </summary>
     public string Points_Parameter {
         get {
-            return (string)Language.listId["id11599"];
+            return Language.listId["id11599"];
         }
     }
     public string Tab_Kingdoms {
         get {
-            return (string)Language.listId["id11596"];
+            return Language.listId["id11596"];
         }
     }
     public string VictoryInKingdomsCompetition {
         get {
-            return (string)Language.listId["id11616"];
+            return Language.listId["id11616"];
         }
     }
     public string Tab_Clansmen {
         get {
-            return (string)Language.listId["id11597"];
+            return Language.listId["id11597"];
         }
     }
     public string ShowFullList {
         get {
-            return (string)Language.listId["id5574"];
+            return Language.listId["id5574"];
         }
     }
     public string UntilBeginingOfCompetition {
         get {
-            return (string)Language.listId["id6117"];
+            return Language.listId["id6117"];
         }
     }
     public string TabInvaders {
         get {
-            return (string)Language.listId["id12046"];
+            return Language.listId["id12046"];
         }
     }
     public string CompetitionCompleted {
         get {
-            return (string)Language.listId["id5558"];
+            return Language.listId["id5558"];
         }
     }
     public string NPoints {
         get {
-            return (string)Language.listId["id5570"];
+            return Language.listId["id5570"];
         }
     }
     public string ThisIsAPersonalCompetitionConductedBetweenAllJarlsMeaningOfCompetitionIsSimpleAllJarlsCompetingWithEachOtherTakeAppropriateActionAndGettingPaidForItACertainNumberOfPoints {
         get {
-            return (string)Language.listId["id5576"];
+            return Language.listId["id5576"];
         }
     }
     public string ThisCompetitionBetweenKingdomsWhichAnyJarl_Text {
         get {
-            return (string)Language.listId["id11611"];
+            return Language.listId["id11611"];
         }
     }
     public string ShowAllRewards {
         get {
-            return (string)Language.listId["id11882"];
+            return Language.listId["id11882"];
         }
     }
     public string TypeN {
         get {
-            return (string)Language.listId["id5549"];
+            return Language.listId["id5549"];
         }
     }
     public string Tab_Bonus {
         get {
-            return (string)Language.listId["id12047"];
+            return Language.listId["id12047"];
         }
     }
     public string YouCannotGainPointsAndGetRewards {
         get {
-            return (string)Language.listId["id12031"];
+            return Language.listId["id12031"];
         }
     }
     /// <summary>
@@ -333,97 +333,97 @@ public class XDailyCompetitions_Dialog {
     /// </summary>
     public string OnCompetition_btn {
         get {
-            return (string)Language.listId["id789"];
+            return Language.listId["id789"];
         }
     }
     public string InvadersDisappear {
         get {
-            return (string)Language.listId["id7875"];
+            return Language.listId["id7875"];
         }
     }
     public string Personal {
         get {
-            return (string)Language.listId["id5552"];
+            return Language.listId["id5552"];
         }
     }
     public string PlaceInRating {
         get {
-            return (string)Language.listId["id5564"];
+            return Language.listId["id5564"];
         }
     }
     public string Return {
         get {
-            return (string)Language.listId["id7920"];
+            return Language.listId["id7920"];
         }
     }
     public string Win_Name {
         get {
-            return (string)Language.listId["id5547"];
+            return Language.listId["id5547"];
         }
     }
     public string VictoryInKingdomsCompetition_Text {
         get {
-            return (string)Language.listId["id11617"];
+            return Language.listId["id11617"];
         }
     }
     public string ThisClanCompetitionConductedAmongAllClansMeaningOfCompetitionIsSimpleAllClansAreCompetingWithEachOtherTakeAppropriateActionAndGettingPaidForItACertainNumberOfPointsPleaseNoteThatThisCompetitionMayParticipateOnlyClan {
         get {
-            return (string)Language.listId["id5577"];
+            return Language.listId["id5577"];
         }
     }
     public string KingdomN {
         get {
-            return (string)Language.listId["id5573"];
+            return Language.listId["id5573"];
         }
     }
     public string YouClanHasnotYetEarnedPointsInThisCompetition {
         get {
-            return (string)Language.listId["id5867"];
+            return Language.listId["id5867"];
         }
     }
     public string TabName {
         get {
-            return (string)Language.listId["id11883"];
+            return Language.listId["id11883"];
         }
     }
     public string Reward {
         get {
-            return (string)Language.listId["id5569"];
+            return Language.listId["id5569"];
         }
     }
     public string TillEndOfCompetitionLeft {
         get {
-            return (string)Language.listId["id5562"];
+            return Language.listId["id5562"];
         }
     }
     public string EarnPointsByCompletingQuestsSizeOfAwardsWillDependOnTotalPointsEarnedByAllParticipantsOfYourClanInCourseOfTheCompetition {
         get {
-            return (string)Language.listId["id5865"];
+            return Language.listId["id5865"];
         }
     }
     public string ThisCompetitionBetweenKingdomsWhichAnyJarl_Text1 {
         get {
-            return (string)Language.listId["id11613"];
+            return Language.listId["id11613"];
         }
     }
     public string BonusesForKingdomsBattleRevenge {
         get {
-            return (string)Language.listId["id12619"];
+            return Language.listId["id12619"];
         }
     }
     public string InThisDailyCompetitionWithinAllottedTimeClansAreFightingAmongThemselvesForRightToOccupyHighestLevelRankingCompetitionsAndGetYourRewardYouWillAlsoReceiveSpecialPrizesForAchievementOfEachCheckpoint {
         get {
-            return (string)Language.listId["id5841"];
+            return Language.listId["id5841"];
         }
     }
     public string JarlsTakingTheTopPlacesInTheQuestWillGetTheirWell_earnedReward {
         get {
-            return (string)Language.listId["id5575"];
+            return Language.listId["id5575"];
         }
     }
     public string Global {
         get {
-            return (string)Language.listId["id11580"];
+            return Language.listId["id11580"];
         }
     }
     /// <summary>

@@ -10,7 +10,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11505"];
+			return Language.listId["id11505"];
 		}
 	}
 
@@ -20,7 +20,7 @@ public class XGameAccountConnection_Dialog
 		{
 			// GameAccountFound_Text1 (id11525) and GameAccountFound_Text (id11517) are separate
 			// entries. Swapping the keys swaps the texts shown.
-			return (string)Language.listId["id11525"];
+			return Language.listId["id11525"];
 		}
 	}
 
@@ -28,7 +28,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11496"];
+			return Language.listId["id11496"];
 		}
 	}
 
@@ -36,7 +36,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11626"];
+			return Language.listId["id11626"];
 		}
 	}
 
@@ -44,7 +44,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11495"];
+			return Language.listId["id11495"];
 		}
 	}
 
@@ -52,7 +52,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11524"];
+			return Language.listId["id11524"];
 		}
 	}
 
@@ -60,7 +60,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11543"];
+			return Language.listId["id11543"];
 		}
 	}
 
@@ -68,7 +68,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11591"];
+			return Language.listId["id11591"];
 		}
 	}
 
@@ -76,7 +76,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11516"];
+			return Language.listId["id11516"];
 		}
 	}
 
@@ -84,7 +84,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11625"];
+			return Language.listId["id11625"];
 		}
 	}
 
@@ -92,7 +92,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11589"];
+			return Language.listId["id11589"];
 		}
 	}
 
@@ -100,7 +100,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11518"];
+			return Language.listId["id11518"];
 		}
 	}
 
@@ -108,7 +108,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11534"];
+			return Language.listId["id11534"];
 		}
 	}
 
@@ -116,7 +116,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11532"];
+			return Language.listId["id11532"];
 		}
 	}
 
@@ -124,7 +124,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11504"];
+			return Language.listId["id11504"];
 		}
 	}
 
@@ -132,7 +132,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11590"];
+			return Language.listId["id11590"];
 		}
 	}
 
@@ -140,7 +140,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11531"];
+			return Language.listId["id11531"];
 		}
 	}
 
@@ -148,7 +148,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11535"];
+			return Language.listId["id11535"];
 		}
 	}
 
@@ -156,7 +156,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11533"];
+			return Language.listId["id11533"];
 		}
 	}
 
@@ -164,7 +164,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11537"];
+			return Language.listId["id11537"];
 		}
 	}
 
@@ -172,7 +172,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11542"];
+			return Language.listId["id11542"];
 		}
 	}
 
@@ -180,7 +180,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11498"];
+			return Language.listId["id11498"];
 		}
 	}
 
@@ -188,7 +188,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11506"];
+			return Language.listId["id11506"];
 		}
 	}
 
@@ -196,7 +196,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11536"];
+			return Language.listId["id11536"];
 		}
 	}
 
@@ -204,7 +204,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11513"];
+			return Language.listId["id11513"];
 		}
 	}
 
@@ -212,7 +212,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11523"];
+			return Language.listId["id11523"];
 		}
 	}
 
@@ -223,7 +223,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11541"];
+			return Language.listId["id11541"];
 		}
 	}
 
@@ -231,7 +231,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11499"];
+			return Language.listId["id11499"];
 		}
 	}
 
@@ -239,7 +239,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11527"];
+			return Language.listId["id11527"];
 		}
 	}
 
@@ -247,7 +247,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11515"];
+			return Language.listId["id11515"];
 		}
 	}
 
@@ -255,7 +255,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11544"];
+			return Language.listId["id11544"];
 		}
 	}
 
@@ -263,7 +263,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11538"];
+			return Language.listId["id11538"];
 		}
 	}
 
@@ -275,7 +275,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11500"];
+			return Language.listId["id11500"];
 		}
 	}
 
@@ -283,7 +283,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11517"];
+			return Language.listId["id11517"];
 		}
 	}
 
@@ -294,7 +294,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11526"];
+			return Language.listId["id11526"];
 		}
 	}
 
@@ -302,7 +302,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11522"];
+			return Language.listId["id11522"];
 		}
 	}
 
@@ -314,7 +314,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id826"];
+			return Language.listId["id826"];
 		}
 	}
 
@@ -322,7 +322,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id827"];
+			return Language.listId["id827"];
 		}
 	}
 
@@ -330,7 +330,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11520"];
+			return Language.listId["id11520"];
 		}
 	}
 
@@ -338,7 +338,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11539"];
+			return Language.listId["id11539"];
 		}
 	}
 
@@ -346,7 +346,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11519"];
+			return Language.listId["id11519"];
 		}
 	}
 
@@ -354,7 +354,7 @@ public class XGameAccountConnection_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id11521"];
+			return Language.listId["id11521"];
 		}
 	}
 }

@@ -4,22 +4,22 @@
 public class XGameMaintenance {
     public string GameMaintenanceOver_Text {
         get {
-            return (string)Language.listId["id11693"];
+            return Language.listId["id11693"];
         }
     }
     public string YourGift {
         get {
-            return (string)Language.listId["id12913"];
+            return Language.listId["id12913"];
         }
     }
     public string GameMaintenance_Text {
         get {
-            return (string)Language.listId["id11691"];
+            return Language.listId["id11691"];
         }
     }
     public string ReasonGameMaintenance_Text {
         get {
-            return (string)Language.listId["id687"];
+            return Language.listId["id687"];
         }
     }
 }

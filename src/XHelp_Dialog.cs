@@ -6,7 +6,7 @@ using SimpleJson;
 /// </summary>
 public class XHelp_Dialog
 {
-	public string Buildings				{get{return (string) Language.listId["id2844"];}} 
-	public string CityOfPlayer				{get{return (string) Language.listId["id2843"];}} 
-	public string Forces				{get{return (string) Language.listId["id2845"];}} 
+	public string Buildings				{get{return Language.listId["id2844"];}} 
+	public string CityOfPlayer				{get{return Language.listId["id2843"];}} 
+	public string Forces				{get{return Language.listId["id2845"];}} 
 }

@@ -7,27 +7,26 @@ public class XInformation_AboutOtherPlayers_Dialog {
     /// </summary>
     private SimpleJson.JSONArray _Statistics_List;
     /// <summary>
-    /// Every text property here looks up its key on every read, and the value must be castable to
-    /// string.
+    /// Every text property here looks up its key on every read.
     /// </summary>
     public string IfYouDeblockPlayerYouWillSeeHisMessagesAgainInChatAndReceiveLettersFromHim {
         get {
-            return (string)Language.listId["id2200"];
+            return Language.listId["id2200"];
         }
     }
     public string Tab_Hero {
         get {
-            return (string)Language.listId["id2167"];
+            return Language.listId["id2167"];
         }
     }
     public string PositionsInRankings {
         get {
-            return (string)Language.listId["id2180"];
+            return Language.listId["id2180"];
         }
     }
     public string Slot_Helmet {
         get {
-            return (string)Language.listId["id2204"];
+            return Language.listId["id2204"];
         }
     }
     /// <summary>
@@ -35,22 +34,22 @@ public class XInformation_AboutOtherPlayers_Dialog {
     /// </summary>
     public string Misc {
         get {
-            return (string)Language.listId["id1771"];
+            return Language.listId["id1771"];
         }
     }
     public string MainBlockStats {
         get {
-            return (string)Language.listId["id7707"];
+            return Language.listId["id7707"];
         }
     }
     public string BlockPlayer {
         get {
-            return (string)Language.listId["id2196"];
+            return Language.listId["id2196"];
         }
     }
     public string PositionsInRankings_Power {
         get {
-            return (string)Language.listId["id2181"];
+            return Language.listId["id2181"];
         }
     }
     /// <summary>
@@ -58,37 +57,37 @@ public class XInformation_AboutOtherPlayers_Dialog {
     /// </summary>
     public string Slot_Decoration1 {
         get {
-            return (string)Language.listId["id2202"];
+            return Language.listId["id2202"];
         }
     }
     public string UnsuccessfulAttacks {
         get {
-            return (string)Language.listId["id2179"];
+            return Language.listId["id2179"];
         }
     }
     public string Slot_Boots {
         get {
-            return (string)Language.listId["id2207"];
+            return Language.listId["id2207"];
         }
     }
     public string Power {
         get {
-            return (string)Language.listId["id2173"];
+            return Language.listId["id2173"];
         }
     }
     public string Name {
         get {
-            return (string)Language.listId["id2193"];
+            return Language.listId["id2193"];
         }
     }
     public string YouSureYouWantToDeblockThisPlayer {
         get {
-            return (string)Language.listId["id2201"];
+            return Language.listId["id2201"];
         }
     }
     public string BlockedPlayerWontSendYouLettersAndYouWontSeeHisChatMessages {
         get {
-            return (string)Language.listId["id2197"];
+            return Language.listId["id2197"];
         }
     }
     /// <summary>
@@ -96,122 +95,122 @@ public class XInformation_AboutOtherPlayers_Dialog {
     /// </summary>
     public string RatioWinsDefeats {
         get {
-            return (string)Language.listId["id2184"];
+            return Language.listId["id2184"];
         }
     }
     public string RatioKillsDeaths {
         get {
-            return (string)Language.listId["id2183"];
+            return Language.listId["id2183"];
         }
     }
     public string DestroyedForces {
         get {
-            return (string)Language.listId["id2182"];
+            return Language.listId["id2182"];
         }
     }
     public string City {
         get {
-            return (string)Language.listId["id2171"];
+            return Language.listId["id2171"];
         }
     }
     public string Slot_Armor {
         get {
-            return (string)Language.listId["id2205"];
+            return Language.listId["id2205"];
         }
     }
     public string Wins {
         get {
-            return (string)Language.listId["id2176"];
+            return Language.listId["id2176"];
         }
     }
     public string DeblockPlayer {
         get {
-            return (string)Language.listId["id2199"];
+            return Language.listId["id2199"];
         }
     }
     public string ArmyBlockStats {
         get {
-            return (string)Language.listId["id7709"];
+            return Language.listId["id7709"];
         }
     }
     public string StatisticsOfBattles {
         get {
-            return (string)Language.listId["id1770"];
+            return Language.listId["id1770"];
         }
     }
     public string Statistics {
         get {
-            return (string)Language.listId["id2175"];
+            return Language.listId["id2175"];
         }
     }
     public string Tab_Player {
         get {
-            return (string)Language.listId["id2166"];
+            return Language.listId["id2166"];
         }
     }
     public string Tab_Mail {
         get {
-            return (string)Language.listId["id2168"];
+            return Language.listId["id2168"];
         }
     }
     public string YouSureYouWantToBlockThisPlayer {
         get {
-            return (string)Language.listId["id2198"];
+            return Language.listId["id2198"];
         }
     }
     public string Alliance {
         get {
-            return (string)Language.listId["id2172"];
+            return Language.listId["id2172"];
         }
     }
     public string Slot_Decoration2 {
         get {
-            return (string)Language.listId["id2203"];
+            return Language.listId["id2203"];
         }
     }
     public string Miscellanea {
         get {
-            return (string)Language.listId["id2185"];
+            return Language.listId["id2185"];
         }
     }
     public string WasInGame {
         get {
-            return (string)Language.listId["id7722"];
+            return Language.listId["id7722"];
         }
     }
     public string BattleBlockStats {
         get {
-            return (string)Language.listId["id7708"];
+            return Language.listId["id7708"];
         }
     }
     public string CommentContact {
         get {
-            return (string)Language.listId["id2194"];
+            return Language.listId["id2194"];
         }
     }
     public string SuccessfulAttacks {
         get {
-            return (string)Language.listId["id2178"];
+            return Language.listId["id2178"];
         }
     }
     public string Defeats {
         get {
-            return (string)Language.listId["id2177"];
+            return Language.listId["id2177"];
         }
     }
     public string VipStatus {
         get {
-            return (string)Language.listId["id2174"];
+            return Language.listId["id2174"];
         }
     }
     public string AddContact {
         get {
-            return (string)Language.listId["id2170"];
+            return Language.listId["id2170"];
         }
     }
     public string Slot_Weapon {
         get {
-            return (string)Language.listId["id2206"];
+            return Language.listId["id2206"];
         }
     }
     /// <summary>

@@ -5,31 +5,31 @@
 public class XInvadersReport_Dialog {
     public string CommonHit {
         get {
-            return (string)Language.listId["id7872"];
+            return Language.listId["id7872"];
         }
     }
 
     public string RestoreTime {
         get {
-            return (string)Language.listId["id7898"];
+            return Language.listId["id7898"];
         }
     }
 
     public string MaxEnergyRestore {
         get {
-            return (string)Language.listId["id8222"];
+            return Language.listId["id8222"];
         }
     }
 
     public string NotEnoughEnergy {
         get {
-            return (string)Language.listId["id7877"];
+            return Language.listId["id7877"];
         }
     }
 
     public string JarlConsistInClan {
         get {
-            return (string)Language.listId["id7905"];
+            return Language.listId["id7905"];
         }
     }
 
@@ -39,25 +39,25 @@ public class XInvadersReport_Dialog {
     /// </summary>
     public string ThreePunch {
         get {
-            return (string)Language.listId["id7912"];
+            return Language.listId["id7912"];
         }
     }
 
     public string InvadersDestroyed {
         get {
-            return (string)Language.listId["id7874"];
+            return Language.listId["id7874"];
         }
     }
 
     public string HeroFigthWithInvaders {
         get {
-            return (string)Language.listId["id7979"];
+            return Language.listId["id7979"];
         }
     }
 
     public string HeroAttackThisInvaders {
         get {
-            return (string)Language.listId["id7903"];
+            return Language.listId["id7903"];
         }
     }
 
@@ -67,109 +67,109 @@ public class XInvadersReport_Dialog {
     /// </summary>
     public string Expirience {
         get {
-            return (string)Language.listId["id7869"];
+            return Language.listId["id7869"];
         }
     }
 
     public string SerialAttack {
         get {
-            return (string)Language.listId["id7899"];
+            return Language.listId["id7899"];
         }
     }
 
     public string Energy {
         get {
-            return (string)Language.listId["id7870"];
+            return Language.listId["id7870"];
         }
     }
 
     public string CanGetSpecialMaterial {
         get {
-            return (string)Language.listId["id7917"];
+            return Language.listId["id7917"];
         }
     }
 
     public string AttackingInvaderPlayerGetSpecialMaterial {
         get {
-            return (string)Language.listId["id7895"];
+            return Language.listId["id7895"];
         }
     }
 
     public string LairTextDestroyedInvader {
         get {
-            return (string)Language.listId["id7888"];
+            return Language.listId["id7888"];
         }
     }
 
     public string DropMaterial {
         get {
-            return (string)Language.listId["id7885"];
+            return Language.listId["id7885"];
         }
     }
 
     public string InvadersHit {
         get {
-            return (string)Language.listId["id7871"];
+            return Language.listId["id7871"];
         }
     }
 
     public string Level {
         get {
-            return (string)Language.listId["id7867"];
+            return Language.listId["id7867"];
         }
     }
 
     public string AttackInvadersCanOnlyClans {
         get {
-            return (string)Language.listId["id7893"];
+            return Language.listId["id7893"];
         }
     }
 
     public string Life {
         get {
-            return (string)Language.listId["id7868"];
+            return Language.listId["id7868"];
         }
     }
 
     public string HeroInTown {
         get {
-            return (string)Language.listId["id7907"];
+            return Language.listId["id7907"];
         }
     }
 
     public string InfoWindowText {
         get {
-            return (string)Language.listId["id7883"];
+            return Language.listId["id7883"];
         }
     }
 
     public string BonusForNextAttack {
         get {
-            return (string)Language.listId["id7900"];
+            return Language.listId["id7900"];
         }
     }
 
     public string LeftTime {
         get {
-            return (string)Language.listId["id7901"];
+            return Language.listId["id7901"];
         }
     }
 
     public string CommonAttack {
         get {
-            return (string)Language.listId["id7913"];
+            return Language.listId["id7913"];
         }
     }
 
     public string KnowledgeNotUpgraded {
         get {
-            return (string)Language.listId["id7908"];
+            return Language.listId["id7908"];
         }
     }
 
     public string UnitNameAndLevel {
         get {
-            return (string)Language.listId["id7891"];
+            return Language.listId["id7891"];
         }
     }
 
@@ -179,103 +179,103 @@ public class XInvadersReport_Dialog {
     /// </summary>
     public string Invader {
         get {
-            return (string)Language.listId["id12022"];
+            return Language.listId["id12022"];
         }
     }
 
     public string SpecialMaterials {
         get {
-            return (string)Language.listId["id7896"];
+            return Language.listId["id7896"];
         }
     }
 
     public string MarchTime {
         get {
-            return (string)Language.listId["id7910"];
+            return Language.listId["id7910"];
         }
     }
 
     public string ForAttackInvadersPlayerMustJoinClan {
         get {
-            return (string)Language.listId["id7916"];
+            return Language.listId["id7916"];
         }
     }
 
     public string AttackConditions {
         get {
-            return (string)Language.listId["id7904"];
+            return Language.listId["id7904"];
         }
     }
 
     public string SerialAttackIncreaseStats {
         get {
-            return (string)Language.listId["id7963"];
+            return Language.listId["id7963"];
         }
     }
 
     public string AccessMaterialInLair {
         get {
-            return (string)Language.listId["id7889"];
+            return Language.listId["id7889"];
         }
     }
 
     public string YourHerodidntHaveEnoughEnergyToAttackInvader {
         get {
-            return (string)Language.listId["id8162"];
+            return Language.listId["id8162"];
         }
     }
 
     public string BuyEnergyInStore {
         get {
-            return (string)Language.listId["id7879"];
+            return Language.listId["id7879"];
         }
     }
 
     public string InvadersInfo {
         get {
-            return (string)Language.listId["id7892"];
+            return Language.listId["id7892"];
         }
     }
 
     public string HeroNotEnoughSkillsToHitInvaders {
         get {
-            return (string)Language.listId["id8080"];
+            return Language.listId["id8080"];
         }
     }
 
     public string IncreaseAttack {
         get {
-            return (string)Language.listId["id7914"];
+            return Language.listId["id7914"];
         }
     }
 
     public string ClanPunchFinalGetReward {
         get {
-            return (string)Language.listId["id7894"];
+            return Language.listId["id7894"];
         }
     }
 
     public string PlayerNotInClan {
         get {
-            return (string)Language.listId["id7915"];
+            return Language.listId["id7915"];
         }
     }
 
     public string InvadersCaption {
         get {
-            return (string)Language.listId["id7882"];
+            return Language.listId["id7882"];
         }
     }
 
     public string ForAttackNeedKnowledge {
         get {
-            return (string)Language.listId["id7909"];
+            return Language.listId["id7909"];
         }
     }
 
     public string MaximumEnergyIs {
         get {
-            return (string)Language.listId["id12672"];
+            return Language.listId["id12672"];
         }
     }
 
@@ -285,55 +285,55 @@ public class XInvadersReport_Dialog {
     /// </summary>
     public string AttackImpossible {
         get {
-            return (string)Language.listId["id752"];
+            return Language.listId["id752"];
         }
     }
 
     public string CannotAttackInvaders {
         get {
-            return (string)Language.listId["id8044"];
+            return Language.listId["id8044"];
         }
     }
 
     public string InvadersAttackPlayer {
         get {
-            return (string)Language.listId["id7897"];
+            return Language.listId["id7897"];
         }
     }
 
     public string Hits {
         get {
-            return (string)Language.listId["id7921"];
+            return Language.listId["id7921"];
         }
     }
 
     public string CriticalHit {
         get {
-            return (string)Language.listId["id7873"];
+            return Language.listId["id7873"];
         }
     }
 
     public string NeedMoreEnergyForAttack {
         get {
-            return (string)Language.listId["id7878"];
+            return Language.listId["id7878"];
         }
     }
 
     public string InvaderLair {
         get {
-            return (string)Language.listId["id7887"];
+            return Language.listId["id7887"];
         }
     }
 
     public string EnergyRestoreIn {
         get {
-            return (string)Language.listId["id7880"];
+            return Language.listId["id7880"];
         }
     }
 
     public string TimeLimitText {
         get {
-            return (string)Language.listId["id7884"];
+            return Language.listId["id7884"];
         }
     }
 
@@ -343,37 +343,37 @@ public class XInvadersReport_Dialog {
     /// </summary>
     public string Return_Btn {
         get {
-            return (string)Language.listId["id7886"];
+            return Language.listId["id7886"];
         }
     }
 
     public string HeroInMarch {
         get {
-            return (string)Language.listId["id7902"];
+            return Language.listId["id7902"];
         }
     }
 
     public string MaterialFromInvaders {
         get {
-            return (string)Language.listId["id8049"];
+            return Language.listId["id8049"];
         }
     }
 
     public string KnowledgeUpgraded {
         get {
-            return (string)Language.listId["id7906"];
+            return Language.listId["id7906"];
         }
     }
 
     public string OnePunch {
         get {
-            return (string)Language.listId["id7911"];
+            return Language.listId["id7911"];
         }
     }
 
     public string HeroCannotAttackInvaderInAnotherKingdom {
         get {
-            return (string)Language.listId["id8045"];
+            return Language.listId["id8045"];
         }
     }
 

@@ -12,7 +12,7 @@ public class XItemsOfResourseReplenishment_Dialog
     {
         get
         {
-            return (string)Language.listId["id7456"];
+            return Language.listId["id7456"];
         }
     }
 
@@ -20,7 +20,7 @@ public class XItemsOfResourseReplenishment_Dialog
     {
         get
         {
-            return (string)Language.listId["id2223"];
+            return Language.listId["id2223"];
         }
     }
 
@@ -28,7 +28,7 @@ public class XItemsOfResourseReplenishment_Dialog
     {
         get
         {
-            return (string)Language.listId["id2221"];
+            return Language.listId["id2221"];
         }
     }
 
@@ -36,7 +36,7 @@ public class XItemsOfResourseReplenishment_Dialog
     {
         get
         {
-            return (string)Language.listId["id2222"];
+            return Language.listId["id2222"];
         }
     }
 
@@ -44,7 +44,7 @@ public class XItemsOfResourseReplenishment_Dialog
     {
         get
         {
-            return (string)Language.listId["id7881"];
+            return Language.listId["id7881"];
         }
     }
 }

@@ -6,12 +6,12 @@ public class XItems_Mass_Use {
     private SimpleJson.JSONArray _longTap_Btns;
     public string resultUsing {
         get {
-            return (string)Language.listId["id12132"];
+            return Language.listId["id12132"];
         }
     }
     public string massUseItems {
         get {
-            return (string)Language.listId["id12131"];
+            return Language.listId["id12131"];
         }
     }
     /// <summary>
@@ -19,52 +19,52 @@ public class XItems_Mass_Use {
     /// </summary>
     public string massBuyAndUseItems {
         get {
-            return (string)Language.listId["id12138"];
+            return Language.listId["id12138"];
         }
     }
     public string massBuyItems {
         get {
-            return (string)Language.listId["id12135"];
+            return Language.listId["id12135"];
         }
     }
     public string amountItems {
         get {
-            return (string)Language.listId["id12133"];
+            return Language.listId["id12133"];
         }
     }
     public string MoreForWeb {
         get {
-            return (string)Language.listId["id12687"];
+            return Language.listId["id12687"];
         }
     }
     public string buyAndUseItemCaption {
         get {
-            return (string)Language.listId["id12137"];
+            return Language.listId["id12137"];
         }
     }
     public string Used {
         get {
-            return (string)Language.listId["id12478"];
+            return Language.listId["id12478"];
         }
     }
     public string Buyed {
         get {
-            return (string)Language.listId["id12477"];
+            return Language.listId["id12477"];
         }
     }
     public string useItemCaption {
         get {
-            return (string)Language.listId["id12130"];
+            return Language.listId["id12130"];
         }
     }
     public string amountAndPrice {
         get {
-            return (string)Language.listId["id12136"];
+            return Language.listId["id12136"];
         }
     }
     public string buyItemCaption {
         get {
-            return (string)Language.listId["id12134"];
+            return Language.listId["id12134"];
         }
     }
     /// <summary>

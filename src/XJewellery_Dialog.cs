@@ -8,182 +8,182 @@ public class XJewellery_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id8199"];
+			return Language.listId["id8199"];
 		}
 	}
 	public string CombineStoneForUpgradeClass
 	{
 		get
 		{
-			return (string)Language.listId["id8173"];
+			return Language.listId["id8173"];
 		}
 	}
 	public string BtnInsert
 	{
 		get
 		{
-			return (string)Language.listId["id8198"];
+			return Language.listId["id8198"];
 		}
 	}
 	public string RemoveGem
 	{
 		get
 		{
-			return (string)Language.listId["id8288"];
+			return Language.listId["id8288"];
 		}
 	}
 	public string AllowsClearSlotFree
 	{
 		get
 		{
-			return (string)Language.listId["id8290"];
+			return Language.listId["id8290"];
 		}
 	}
 	public string MaxStoneClass
 	{
 		get
 		{
-			return (string)Language.listId["id8195"];
+			return Language.listId["id8195"];
 		}
 	}
 	public string TabName_Inlay
 	{
 		get
 		{
-			return (string)Language.listId["id8190"];
+			return Language.listId["id8190"];
 		}
 	}
 	public string StoneInfoBonusStone
 	{
 		get
 		{
-			return (string)Language.listId["id8186"];
+			return Language.listId["id8186"];
 		}
 	}
 	public string ResultStoneCombine
 	{
 		get
 		{
-			return (string)Language.listId["id8175"];
+			return Language.listId["id8175"];
 		}
 	}
 	public string TabName_Combine
 	{
 		get
 		{
-			return (string)Language.listId["id8172"];
+			return Language.listId["id8172"];
 		}
 	}
 	public string TabName_Cache
 	{
 		get
 		{
-			return (string)Language.listId["id8259"];
+			return Language.listId["id8259"];
 		}
 	}
 	public string DismantleEquipment
 	{
 		get
 		{
-			return (string)Language.listId["id8202"];
+			return Language.listId["id8202"];
 		}
 	}
 	public string EquipmentBonus
 	{
 		get
 		{
-			return (string)Language.listId["id8200"];
+			return Language.listId["id8200"];
 		}
 	}
 	public string Empty
 	{
 		get
 		{
-			return (string)Language.listId["id8196"];
+			return Language.listId["id8196"];
 		}
 	}
 	public string StoneInfoCaption
 	{
 		get
 		{
-			return (string)Language.listId["id8182"];
+			return Language.listId["id8182"];
 		}
 	}
 	public string NotAvailable
 	{
 		get
 		{
-			return (string)Language.listId["id8197"];
+			return Language.listId["id8197"];
 		}
 	}
 	public string CrushGem
 	{
 		get
 		{
-			return (string)Language.listId["id8289"];
+			return Language.listId["id8289"];
 		}
 	}
 	public string GemOrRune
 	{
 		get
 		{
-			return (string)Language.listId["id12050"];
+			return Language.listId["id12050"];
 		}
 	}
 	public string YouDontHaveAnyGems
 	{
 		get
 		{
-			return (string)Language.listId["id8260"];
+			return Language.listId["id8260"];
 		}
 	}
 	public string PlayerHas
 	{
 		get
 		{
-			return (string)Language.listId["id8192"];
+			return Language.listId["id8192"];
 		}
 	}
 	public string RuneInlay
 	{
 		get
 		{
-			return (string)Language.listId["id8214"];
+			return Language.listId["id8214"];
 		}
 	}
 	public string StoneInlaySpeed
 	{
 		get
 		{
-			return (string)Language.listId["id8215"];
+			return Language.listId["id8215"];
 		}
 	}
 	public string StoneForUpgrade
 	{
 		get
 		{
-			return (string)Language.listId["id8174"];
+			return Language.listId["id8174"];
 		}
 	}
 	public string YouCannotImproveLegendaryGemsOrRunes
 	{
 		get
 		{
-			return (string)Language.listId["id12048"];
+			return Language.listId["id12048"];
 		}
 	}
 	public string Dismantle
 	{
 		get
 		{
-			return (string)Language.listId["id12644"];
+			return Language.listId["id12644"];
 		}
 	}
 	public string Class
 	{
 		get
 		{
-			return (string)Language.listId["id12051"];
+			return Language.listId["id12051"];
 		}
 	}
 	/// <summary>
@@ -194,126 +194,126 @@ public class XJewellery_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id12124"];
+			return Language.listId["id12124"];
 		}
 	}
 	public string TabInlay_Text
 	{
 		get
 		{
-			return (string)Language.listId["id8191"];
+			return Language.listId["id8191"];
 		}
 	}
 	public string YouCanGetStoneText2
 	{
 		get
 		{
-			return (string)Language.listId["id8184"];
+			return Language.listId["id8184"];
 		}
 	}
 	public string ProcessCombineGems
 	{
 		get
 		{
-			return (string)Language.listId["id8187"];
+			return Language.listId["id8187"];
 		}
 	}
 	public string ForGetStoneYouMustHaveLevelBuilding
 	{
 		get
 		{
-			return (string)Language.listId["id8180"];
+			return Language.listId["id8180"];
 		}
 	}
 	public string IfYouInterruptProcessFusingGemsRunesYouLostSilver
 	{
 		get
 		{
-			return (string)Language.listId["id12049"];
+			return Language.listId["id12049"];
 		}
 	}
 	public string CannotUpgradeStoneMaxLevel
 	{
 		get
 		{
-			return (string)Language.listId["id8176"];
+			return Language.listId["id8176"];
 		}
 	}
 	public string Jewellis
 	{
 		get
 		{
-			return (string)Language.listId["id11976"];
+			return Language.listId["id11976"];
 		}
 	}
 	public string AmountStoneSlot
 	{
 		get
 		{
-			return (string)Language.listId["id8194"];
+			return Language.listId["id8194"];
 		}
 	}
 	public string YouCanGetStoneText1
 	{
 		get
 		{
-			return (string)Language.listId["id8183"];
+			return Language.listId["id8183"];
 		}
 	}
 	public string YouCanGetStoneText3
 	{
 		get
 		{
-			return (string)Language.listId["id8185"];
+			return Language.listId["id8185"];
 		}
 	}
 	public string MaxStoneClassInlay
 	{
 		get
 		{
-			return (string)Language.listId["id8213"];
+			return Language.listId["id8213"];
 		}
 	}
 	public string ClassDiamondKnifeLowerThanGemClass
 	{
 		get
 		{
-			return (string)Language.listId["id8293"];
+			return Language.listId["id8293"];
 		}
 	}
 	public string AttackInvadersOnWorldMap
 	{
 		get
 		{
-			return (string)Language.listId["id8301"];
+			return Language.listId["id8301"];
 		}
 	}
 	public string NotEnoughStoneForUpgrade
 	{
 		get
 		{
-			return (string)Language.listId["id8177"];
+			return Language.listId["id8177"];
 		}
 	}
 	public string JewelleryTab_Info
 	{
 		get
 		{
-			return (string)Language.listId["id8212"];
+			return Language.listId["id8212"];
 		}
 	}
 	public string YouHaveForJewelly
 	{
 		get
 		{
-			return (string)Language.listId["id8292"];
+			return Language.listId["id8292"];
 		}
 	}
 	public string GetStones
 	{
 		get
 		{
-			return (string)Language.listId["id8201"];
+			return Language.listId["id8201"];
 		}
 	}
 	/// <summary>

@@ -5,25 +5,25 @@
 public class XJewellery_MoreInformation {
     public string ThisSlotOnlyForRunes {
         get {
-            return (string)Language.listId["id8208"];
+            return Language.listId["id8208"];
         }
     }
 
     public string YouCantInlayFewStoneOneType {
         get {
-            return (string)Language.listId["id8206"];
+            return Language.listId["id8206"];
         }
     }
 
     public string ThisSlotOnlyForStones {
         get {
-            return (string)Language.listId["id8207"];
+            return Language.listId["id8207"];
         }
     }
 
     public string YouCantUseStoneWhichTypeHigherThenEquipment {
         get {
-            return (string)Language.listId["id8205"];
+            return Language.listId["id8205"];
         }
     }
 

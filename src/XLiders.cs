@@ -11,7 +11,7 @@ public class XLiders
 	{
 		get
 		{
-			return (string)Language.listId["id784"];
+			return Language.listId["id784"];
 		}
 	}
 

@@ -11,21 +11,21 @@ public class XMarket_Dialog
 	/// Each key appears once. Renaming a property does not change the text, because only the key
 	/// decides it.
 	/// </summary>
-	public string ReachedMaxNumberOfTradingCaravansSentAtTheSameTime				{get{return (string) Language.listId["id2816"];}} 
-	public string YouSendResourcesToPlayer				{get{return (string) Language.listId["id1188"];}} 
-	public string ImproveMarketToSendMoreResources				{get{return (string) Language.listId["id1193"];}} 
+	public string ReachedMaxNumberOfTradingCaravansSentAtTheSameTime				{get{return Language.listId["id2816"];}} 
+	public string YouSendResourcesToPlayer				{get{return Language.listId["id1188"];}} 
+	public string ImproveMarketToSendMoreResources				{get{return Language.listId["id1193"];}} 
 	/// <summary>
 	/// The property name carries a number, but the displayed text comes only from key id1191.
 	/// </summary>
-	public string Tax30				{get{return (string) Language.listId["id1191"];}} 
-	public string Tab_Info				{get{return (string) Language.listId["id1183"];}} 
-	public string TotalSelected				{get{return (string) Language.listId["id1190"];}} 
-	public string TransferOfResourcesIsOnlyBetweenOneClanParticipantsCurrentlyYouArentInClanButYouCanCreateYourOwnOrJoinExisting				{get{return (string) Language.listId["id2401"];}} 
-	public string ToSend				{get{return (string) Language.listId["id1192"];}} 
-	public string Player				{get{return (string) Language.listId["id2402"];}} 
-	public string HelpClanParticipants				{get{return (string) Language.listId["id2400"];}} 
-	public string ForChosenCriteriaNotFoundAnyClanMember				{get{return (string) Language.listId["id2917"];}} 
-	public string Tab_ResoursesHelp				{get{return (string) Language.listId["id1184"];}} 
-	public string MarchTime				{get{return (string) Language.listId["id1189"];}} 
-	public string NoClanMemberFound				{get{return (string) Language.listId["id7723"];}} 
+	public string Tax30				{get{return Language.listId["id1191"];}} 
+	public string Tab_Info				{get{return Language.listId["id1183"];}} 
+	public string TotalSelected				{get{return Language.listId["id1190"];}} 
+	public string TransferOfResourcesIsOnlyBetweenOneClanParticipantsCurrentlyYouArentInClanButYouCanCreateYourOwnOrJoinExisting				{get{return Language.listId["id2401"];}} 
+	public string ToSend				{get{return Language.listId["id1192"];}} 
+	public string Player				{get{return Language.listId["id2402"];}} 
+	public string HelpClanParticipants				{get{return Language.listId["id2400"];}} 
+	public string ForChosenCriteriaNotFoundAnyClanMember				{get{return Language.listId["id2917"];}} 
+	public string Tab_ResoursesHelp				{get{return Language.listId["id1184"];}} 
+	public string MarchTime				{get{return Language.listId["id1189"];}} 
+	public string NoClanMemberFound				{get{return Language.listId["id7723"];}} 
 }

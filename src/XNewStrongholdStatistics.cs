@@ -17,217 +17,217 @@ public class XNewStrongholdStatistics
 	/// </summary>
 	private JSONArray _ResourcesStatList;
 
-	public string TrainingCost => (string)Language.listId["id12509"];
+	public string TrainingCost => Language.listId["id12509"];
 
-	public string MeleeOffense => (string)Language.listId["id12526"];
+	public string MeleeOffense => Language.listId["id12526"];
 
-	public string Prophet => (string)Language.listId["id12501"];
+	public string Prophet => Language.listId["id12501"];
 
-	public string HerosEnergyReserve => (string)Language.listId["id12570"];
+	public string HerosEnergyReserve => Language.listId["id12570"];
 
-	public string ReducedInvaderDefense => (string)Language.listId["id12574"];
+	public string ReducedInvaderDefense => Language.listId["id12574"];
 
-	public string ScoutOffense => (string)Language.listId["id12531"];
+	public string ScoutOffense => Language.listId["id12531"];
 
-	public string TotalNumberConvoys => (string)Language.listId["id12503"];
+	public string TotalNumberConvoys => Language.listId["id12503"];
 
-	public string RangedDefense => (string)Language.listId["id12536"];
+	public string RangedDefense => Language.listId["id12536"];
 
 	/// <summary>
 	/// Reinforcement_label, generalInfo_btn, Attack_label and Convoys_btn use low keys of the id7xx
 	/// range, unlike the id125xx statistic labels.
 	/// </summary>
-	public string Reinforcement_label => (string)Language.listId["id733"];
+	public string Reinforcement_label => Language.listId["id733"];
 
-	public string EspionagesConducted => (string)Language.listId["id12550"];
+	public string EspionagesConducted => Language.listId["id12550"];
 
-	public string ReceivedFromClansmen => (string)Language.listId["id12492"];
+	public string ReceivedFromClansmen => Language.listId["id12492"];
 
-	public string ScoutDefense => (string)Language.listId["id12540"];
+	public string ScoutDefense => Language.listId["id12540"];
 
-	public string GoldYieldingSpeed => (string)Language.listId["id12513"];
+	public string GoldYieldingSpeed => Language.listId["id12513"];
 
-	public string RangeHealth => (string)Language.listId["id12545"];
+	public string RangeHealth => Language.listId["id12545"];
 
-	public string History => (string)Language.listId["id12506"];
+	public string History => Language.listId["id12506"];
 
-	public string InfirmariesCapacity => (string)Language.listId["id12602"];
+	public string InfirmariesCapacity => Language.listId["id12602"];
 
-	public string DefaultNumberSlots => (string)Language.listId["id12565"];
+	public string DefaultNumberSlots => Language.listId["id12565"];
 
-	public string spentOnConstruction => (string)Language.listId["id12486"];
+	public string spentOnConstruction => Language.listId["id12486"];
 
-	public string TroopsLost => (string)Language.listId["id12600"];
+	public string TroopsLost => Language.listId["id12600"];
 
-	public string ConstructionCost => (string)Language.listId["id12499"];
+	public string ConstructionCost => Language.listId["id12499"];
 
-	public string Bonus => (string)Language.listId["id12521"];
+	public string Bonus => Language.listId["id12521"];
 
-	public string CavalryDefense => (string)Language.listId["id12537"];
+	public string CavalryDefense => Language.listId["id12537"];
 
-	public string SiegeDismissed => (string)Language.listId["id12560"];
+	public string SiegeDismissed => Language.listId["id12560"];
 
-	public string TotalNumberWarriors => (string)Language.listId["id12504"];
+	public string TotalNumberWarriors => Language.listId["id12504"];
 
-	public string ScoutsDismissed => (string)Language.listId["id12561"];
+	public string ScoutsDismissed => Language.listId["id12561"];
 
-	public string EnemyTroopOffense => (string)Language.listId["id12518"];
+	public string EnemyTroopOffense => Language.listId["id12518"];
 
-	public string ScoutHealth => (string)Language.listId["id12549"];
+	public string ScoutHealth => Language.listId["id12549"];
 
-	public string NumberAttacksInSeries => (string)Language.listId["id12569"];
+	public string NumberAttacksInSeries => Language.listId["id12569"];
 
-	public string SiegeOffense => (string)Language.listId["id12530"];
+	public string SiegeOffense => Language.listId["id12530"];
 
-	public string PillagedFromMyTown => (string)Language.listId["id12494"];
+	public string PillagedFromMyTown => Language.listId["id12494"];
 
-	public string TroopOffenseInOnslaught => (string)Language.listId["id12520"];
+	public string TroopOffenseInOnslaught => Language.listId["id12520"];
 
-	public string TotalEnemyEspionages => (string)Language.listId["id12552"];
+	public string TotalEnemyEspionages => Language.listId["id12552"];
 
-	public string HerosEnergyDepletion => (string)Language.listId["id12568"];
+	public string HerosEnergyDepletion => Language.listId["id12568"];
 
-	public string rewardForQuest => (string)Language.listId["id12485"];
+	public string rewardForQuest => Language.listId["id12485"];
 
-	public string Convoys => (string)Language.listId["id12491"];
+	public string Convoys => Language.listId["id12491"];
 
-	public string KillersDismissed => (string)Language.listId["id12559"];
+	public string KillersDismissed => Language.listId["id12559"];
 
-	public string citySkin => (string)Language.listId["id12597"];
+	public string citySkin => Language.listId["id12597"];
 
-	public string ResourcesYield => (string)Language.listId["id12512"];
+	public string ResourcesYield => Language.listId["id12512"];
 
-	public string Capacity => (string)Language.listId["id12511"];
+	public string Capacity => Language.listId["id12511"];
 
-	public string rewardForTask => (string)Language.listId["id12484"];
+	public string rewardForTask => Language.listId["id12484"];
 
-	public string EspionagesPrevented => (string)Language.listId["id12553"];
+	public string EspionagesPrevented => Language.listId["id12553"];
 
-	public string MeleeDefense => (string)Language.listId["id12535"];
+	public string MeleeDefense => Language.listId["id12535"];
 
-	public string CriticalHit => (string)Language.listId["id12598"];
+	public string CriticalHit => Language.listId["id12598"];
 
-	public string KillerDefense => (string)Language.listId["id12538"];
+	public string KillerDefense => Language.listId["id12538"];
 
-	public string EnemyTroopDefense => (string)Language.listId["id12517"];
+	public string EnemyTroopDefense => Language.listId["id12517"];
 
-	public string HerosOffense => (string)Language.listId["id12573"];
+	public string HerosOffense => Language.listId["id12573"];
 
-	public string Resources => (string)Language.listId["id12673"];
+	public string Resources => Language.listId["id12673"];
 
-	public string TroopHealthDuringAttack => (string)Language.listId["id12543"];
+	public string TroopHealthDuringAttack => Language.listId["id12543"];
 
-	public string spentOnTroopUpkeep => (string)Language.listId["id12488"];
+	public string spentOnTroopUpkeep => Language.listId["id12488"];
 
-	public string EnemyEspionages => (string)Language.listId["id12551"];
+	public string EnemyEspionages => Language.listId["id12551"];
 
-	public string NumberWarriorsInOnslaught => (string)Language.listId["id12507"];
+	public string NumberWarriorsInOnslaught => Language.listId["id12507"];
 
-	public string TroopDefenseDuringAttack => (string)Language.listId["id12534"];
+	public string TroopDefenseDuringAttack => Language.listId["id12534"];
 
-	public string SiegeHealth => (string)Language.listId["id12548"];
+	public string SiegeHealth => Language.listId["id12548"];
 
-	public string TroopDefenseDuringDefense => (string)Language.listId["id12533"];
+	public string TroopDefenseDuringDefense => Language.listId["id12533"];
 
-	public string generalInfo_btn => (string)Language.listId["id732"];
+	public string generalInfo_btn => Language.listId["id732"];
 
-	public string Health => (string)Language.listId["id12523"];
+	public string Health => Language.listId["id12523"];
 
-	public string CavalryHealth => (string)Language.listId["id12546"];
+	public string CavalryHealth => Language.listId["id12546"];
 
-	public string RatioEspionages => (string)Language.listId["id12555"];
+	public string RatioEspionages => Language.listId["id12555"];
 
-	public string TroopOffense => (string)Language.listId["id12522"];
+	public string TroopOffense => Language.listId["id12522"];
 
-	public string TroopDefense => (string)Language.listId["id12532"];
+	public string TroopDefense => Language.listId["id12532"];
 
-	public string KnowledgeLearningSpeed => (string)Language.listId["id12496"];
+	public string KnowledgeLearningSpeed => Language.listId["id12496"];
 
-	public string TotalSlotsInInventory => (string)Language.listId["id12564"];
+	public string TotalSlotsInInventory => Language.listId["id12564"];
 
-	public string EquipmentCraftingSpeed => (string)Language.listId["id12497"];
+	public string EquipmentCraftingSpeed => Language.listId["id12497"];
 
-	public string SiegeDefense => (string)Language.listId["id12539"];
+	public string SiegeDefense => Language.listId["id12539"];
 
-	public string WarriorsTrained => (string)Language.listId["id12599"];
+	public string WarriorsTrained => Language.listId["id12599"];
 
-	public string HerosSpeed => (string)Language.listId["id12572"];
+	public string HerosSpeed => Language.listId["id12572"];
 
-	public string TroopOffenseDuringAttack => (string)Language.listId["id12525"];
+	public string TroopOffenseDuringAttack => Language.listId["id12525"];
 
-	public string HerosEnergyRestoration => (string)Language.listId["id12571"];
+	public string HerosEnergyRestoration => Language.listId["id12571"];
 
-	public string CavalryDismissed => (string)Language.listId["id12558"];
+	public string CavalryDismissed => Language.listId["id12558"];
 
-	public string TroopHealth => (string)Language.listId["id12541"];
+	public string TroopHealth => Language.listId["id12541"];
 
-	public string MainEnergyReserve => (string)Language.listId["id12567"];
+	public string MainEnergyReserve => Language.listId["id12567"];
 
-	public string KnowledgeLearningCost => (string)Language.listId["id12500"];
+	public string KnowledgeLearningCost => Language.listId["id12500"];
 
-	public string MeleeDismissed => (string)Language.listId["id12556"];
+	public string MeleeDismissed => Language.listId["id12556"];
 
-	public string AdditionalSlots => (string)Language.listId["id12566"];
+	public string AdditionalSlots => Language.listId["id12566"];
 
-	public string RangedDismissed => (string)Language.listId["id12557"];
+	public string RangedDismissed => Language.listId["id12557"];
 
-	public string SecondCraftsman => (string)Language.listId["id12502"];
+	public string SecondCraftsman => Language.listId["id12502"];
 
-	public string EspionagesNotPrevented => (string)Language.listId["id12554"];
+	public string EspionagesNotPrevented => Language.listId["id12554"];
 
-	public string spentOnKnowledge => (string)Language.listId["id12489"];
+	public string spentOnKnowledge => Language.listId["id12489"];
 
-	public string CavalryOffense => (string)Language.listId["id12528"];
+	public string CavalryOffense => Language.listId["id12528"];
 
-	public string Attack_label => (string)Language.listId["id734"];
+	public string Attack_label => Language.listId["id734"];
 
-	public string EnemyTroopHealth => (string)Language.listId["id12519"];
+	public string EnemyTroopHealth => Language.listId["id12519"];
 
-	public string RangedOffense => (string)Language.listId["id12527"];
+	public string RangedOffense => Language.listId["id12527"];
 
-	public string TroopHealingSpeed => (string)Language.listId["id12514"];
+	public string TroopHealingSpeed => Language.listId["id12514"];
 
-	public string SentToClansmen => (string)Language.listId["id12493"];
+	public string SentToClansmen => Language.listId["id12493"];
 
-	public string TroopHealthDuringDefense => (string)Language.listId["id12542"];
+	public string TroopHealthDuringDefense => Language.listId["id12542"];
 
-	public string Troops => (string)Language.listId["id12505"];
+	public string Troops => Language.listId["id12505"];
 
-	public string KillerHealth => (string)Language.listId["id12547"];
+	public string KillerHealth => Language.listId["id12547"];
 
-	public string ScoutSpeed => (string)Language.listId["id12586"];
+	public string ScoutSpeed => Language.listId["id12586"];
 
-	public string generalInfo => (string)Language.listId["id12490"];
+	public string generalInfo => Language.listId["id12490"];
 
-	public string GemFusingSpeed => (string)Language.listId["id12498"];
+	public string GemFusingSpeed => Language.listId["id12498"];
 
-	public string TroopOffenseDuringDefense => (string)Language.listId["id12524"];
+	public string TroopOffenseDuringDefense => Language.listId["id12524"];
 
-	public string TrainingCostForGold => (string)Language.listId["id12516"];
+	public string TrainingCostForGold => Language.listId["id12516"];
 
-	public string EnemyTroopsDestroyed => (string)Language.listId["id12601"];
+	public string EnemyTroopsDestroyed => Language.listId["id12601"];
 
-	public string MeleeHealth => (string)Language.listId["id12544"];
+	public string MeleeHealth => Language.listId["id12544"];
 
-	public string Convoys_btn => (string)Language.listId["id723"];
+	public string Convoys_btn => Language.listId["id723"];
 
-	public string buildParams => (string)Language.listId["id12575"];
+	public string buildParams => Language.listId["id12575"];
 
-	public string MarchSpeed => (string)Language.listId["id12510"];
+	public string MarchSpeed => Language.listId["id12510"];
 
-	public string ConstructionSpeed => (string)Language.listId["id12495"];
+	public string ConstructionSpeed => Language.listId["id12495"];
 
-	public string TrainingSpeed => (string)Language.listId["id12508"];
+	public string TrainingSpeed => Language.listId["id12508"];
 
-	public string IncreasedFoodProduction => (string)Language.listId["id12563"];
+	public string IncreasedFoodProduction => Language.listId["id12563"];
 
-	public string spentOnTraining => (string)Language.listId["id12487"];
+	public string spentOnTraining => Language.listId["id12487"];
 
-	public string KillerOffense => (string)Language.listId["id12529"];
+	public string KillerOffense => Language.listId["id12529"];
 
-	public string DecreasedFoodConsumption => (string)Language.listId["id12562"];
+	public string DecreasedFoodConsumption => Language.listId["id12562"];
 
-	public string ResurrectionCost => (string)Language.listId["id12515"];
+	public string ResurrectionCost => Language.listId["id12515"];
 
 	/// <summary>
 	/// Lazy getter: the first read builds the list, and later reads return the cached array without

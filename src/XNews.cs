@@ -4,56 +4,56 @@ public class XNews
 	{
 		get
 		{
-			return (string)Language.listId["id8235"];
+			return Language.listId["id8235"];
 		}
 	}
 	public string Win_Name
 	{
 		get
 		{
-			return (string)Language.listId["id3296"];
+			return Language.listId["id3296"];
 		}
 	}
 	public string NoNews
 	{
 		get
 		{
-			return (string)Language.listId["id8374"];
+			return Language.listId["id8374"];
 		}
 	}
 	public string ReadAll
 	{
 		get
 		{
-			return (string)Language.listId["id8236"];
+			return Language.listId["id8236"];
 		}
 	}
 	public string LatestNews
 	{
 		get
 		{
-			return (string)Language.listId["id3415"];
+			return Language.listId["id3415"];
 		}
 	}
 	public string BackToTop
 	{
 		get
 		{
-			return (string)Language.listId["id8232"];
+			return Language.listId["id8232"];
 		}
 	}
 	public string PreviousNews
 	{
 		get
 		{
-			return (string)Language.listId["id3416"];
+			return Language.listId["id3416"];
 		}
 	}
 	public string BreakingNews
 	{
 		get
 		{
-			return (string)Language.listId["id8225"];
+			return Language.listId["id8225"];
 		}
 	}
 	/// <summary>

@@ -10,7 +10,7 @@ public class XPalaceWarrior_BuyHeroExperience_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id2645"];
+			return Language.listId["id2645"];
 		}
 	}
 
@@ -18,7 +18,7 @@ public class XPalaceWarrior_BuyHeroExperience_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id2646"];
+			return Language.listId["id2646"];
 		}
 	}
 }

@@ -9,56 +9,56 @@ public class XPalaceWarrior_HeroSkills_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id2637"];
+			return Language.listId["id2637"];
 		}
 	}
 	public string TabMainSkills
 	{
 		get
 		{
-			return (string)Language.listId["id7925"];
+			return Language.listId["id7925"];
 		}
 	}
 	public string Win_Name
 	{
 		get
 		{
-			return (string)Language.listId["id2635"];
+			return Language.listId["id2635"];
 		}
 	}
 	public string YouCanInstantlyRestoreHeroEnergy
 	{
 		get
 		{
-			return (string)Language.listId["id12594"];
+			return Language.listId["id12594"];
 		}
 	}
 	public string PointsOfSkills
 	{
 		get
 		{
-			return (string)Language.listId["id2638"];
+			return Language.listId["id2638"];
 		}
 	}
 	public string Level
 	{
 		get
 		{
-			return (string)Language.listId["id2639"];
+			return Language.listId["id2639"];
 		}
 	}
 	public string TabInvadersSkills
 	{
 		get
 		{
-			return (string)Language.listId["id7926"];
+			return Language.listId["id7926"];
 		}
 	}
 	public string Tab_Skills
 	{
 		get
 		{
-			return (string)Language.listId["id2636"];
+			return Language.listId["id2636"];
 		}
 	}
 }

@@ -8,168 +8,168 @@ public class XPlaceOfPower_Title_Dialog
 	{
 		get
 		{
-			return (string)Language.listId["id6397"];
+			return Language.listId["id6397"];
 		}
 	}
 	public string PlaceOfPowerKonung
 	{
 		get
 		{
-			return (string)Language.listId["id6403"];
+			return Language.listId["id6403"];
 		}
 	}
 	public string YouHaveAlreadyAssignedAllAvailableTitles
 	{
 		get
 		{
-			return (string)Language.listId["id6398"];
+			return Language.listId["id6398"];
 		}
 	}
 	public string AllOfYourClansmensTroopsGuardingPlaceOfPowerAreShownHere
 	{
 		get
 		{
-			return (string)Language.listId["id6415"];
+			return Language.listId["id6415"];
 		}
 	}
 	public string GiveTitle
 	{
 		get
 		{
-			return (string)Language.listId["id11885"];
+			return Language.listId["id11885"];
 		}
 	}
 	public string Tab_Info
 	{
 		get
 		{
-			return (string)Language.listId["id7454"];
+			return Language.listId["id7454"];
 		}
 	}
 	public string NumberOfScouts
 	{
 		get
 		{
-			return (string)Language.listId["id6414"];
+			return Language.listId["id6414"];
 		}
 	}
 	public string TitleNotGiven
 	{
 		get
 		{
-			return (string)Language.listId["id6410"];
+			return Language.listId["id6410"];
 		}
 	}
 	public string ForSuccessfulOwnershipOfPlacesOfPowerForADayYouGetAReward
 	{
 		get
 		{
-			return (string)Language.listId["id6401"];
+			return Language.listId["id6401"];
 		}
 	}
 	public string Duration
 	{
 		get
 		{
-			return (string)Language.listId["id6408"];
+			return Language.listId["id6408"];
 		}
 	}
 	public string TotalTroopsHeadcount
 	{
 		get
 		{
-			return (string)Language.listId["id6416"];
+			return Language.listId["id6416"];
 		}
 	}
 	public string PlaceOfPowerMostImportantLocationInCenterOfEachKingdomLeaderOfAClanThatOwnsAPlaceOfPowerItIsKonung
 	{
 		get
 		{
-			return (string)Language.listId["id6405"];
+			return Language.listId["id6405"];
 		}
 	}
 	public string PlaceOfPowerOnMap
 	{
 		get
 		{
-			return (string)Language.listId["id12643"];
+			return Language.listId["id12643"];
 		}
 	}
 	public string PlaceOfPowerStatus
 	{
 		get
 		{
-			return (string)Language.listId["id6404"];
+			return Language.listId["id6404"];
 		}
 	}
 	public string Connected_Win_Name_AssignTitle
 	{
 		get
 		{
-			return (string)Language.listId["id6344"];
+			return Language.listId["id6344"];
 		}
 	}
 	public string Tab_Title
 	{
 		get
 		{
-			return (string)Language.listId["id6406"];
+			return Language.listId["id6406"];
 		}
 	}
 	public string TotalTroopsGuardingPlaceOfPower
 	{
 		get
 		{
-			return (string)Language.listId["id6412"];
+			return Language.listId["id6412"];
 		}
 	}
 	public string GivenTo
 	{
 		get
 		{
-			return (string)Language.listId["id6409"];
+			return Language.listId["id6409"];
 		}
 	}
 	public string IfYourPlaceWasCaptureWhenYourReinforceOnMarch
 	{
 		get
 		{
-			return (string)Language.listId["id7455"];
+			return Language.listId["id7455"];
 		}
 	}
 	public string NumberOfTroops
 	{
 		get
 		{
-			return (string)Language.listId["id6413"];
+			return Language.listId["id6413"];
 		}
 	}
 	public string Tab_Troops
 	{
 		get
 		{
-			return (string)Language.listId["id6411"];
+			return Language.listId["id6411"];
 		}
 	}
 	public string RewardPlacePower
 	{
 		get
 		{
-			return (string)Language.listId["id6400"];
+			return Language.listId["id6400"];
 		}
 	}
 	public string AssignToJarlNTitleN
 	{
 		get
 		{
-			return (string)Language.listId["id6345"];
+			return Language.listId["id6345"];
 		}
 	}
 	public string HereAreListedAllTitlesThatKingCanAppointAndJarlsWhichTheyAreAssigned
 	{
 		get
 		{
-			return (string)Language.listId["id6407"];
+			return Language.listId["id6407"];
 		}
 	}
 	/// <summary>

@@ -4,7 +4,7 @@ public class XQuests
 	{
 		get
 		{
-			return (string)Language.listId["id7450"];
+			return Language.listId["id7450"];
 		}
 	}
 	/// <summary>

@@ -5,91 +5,91 @@
 public class XRanking_Dialog {
     public string InThisSectionYouCanViewYourPositionInGlobalRankingsForInfluenceOffenseDefenseAndPlunder {
         get {
-            return (string)Language.listId["id7545"];
+            return Language.listId["id7545"];
         }
     }
 
     public string TownBtnName {
         get {
-            return (string)Language.listId["id748"];
+            return Language.listId["id748"];
         }
     }
 
     public string OtherRankings {
         get {
-            return (string)Language.listId["id7547"];
+            return Language.listId["id7547"];
         }
     }
 
     public string Win_Name {
         get {
-            return (string)Language.listId["id6381"];
+            return Language.listId["id6381"];
         }
     }
 
     public string Kingdom {
         get {
-            return (string)Language.listId["id6385"];
+            return Language.listId["id6385"];
         }
     }
 
     public string YourPositionInRankingsForSelectedPeriod {
         get {
-            return (string)Language.listId["id7548"];
+            return Language.listId["id7548"];
         }
     }
 
     public string MinimalCharsForSearch {
         get {
-            return (string)Language.listId["id693"];
+            return Language.listId["id693"];
         }
     }
 
     public string Connected_Win_Name_RankingCategory {
         get {
-            return (string)Language.listId["id7549"];
+            return Language.listId["id7549"];
         }
     }
 
     public string MainRanking {
         get {
-            return (string)Language.listId["id7546"];
+            return Language.listId["id7546"];
         }
     }
 
     public string Tab_Clans {
         get {
-            return (string)Language.listId["id6383"];
+            return Language.listId["id6383"];
         }
     }
 
     public string Tab_Jarls {
         get {
-            return (string)Language.listId["id6382"];
+            return Language.listId["id6382"];
         }
     }
 
     public string Connected_Win_Name_RankingPeriod {
         get {
-            return (string)Language.listId["id7692"];
+            return Language.listId["id7692"];
         }
     }
 
     public string PositionOfClanInRankingDependsOnNumberOfInfluencePoints {
         get {
-            return (string)Language.listId["id6386"];
+            return Language.listId["id6386"];
         }
     }
 
     public string Tab_Mine {
         get {
-            return (string)Language.listId["id6384"];
+            return Language.listId["id6384"];
         }
     }
 
     public string ForRequestNNoClansFound {
         get {
-            return (string)Language.listId["id7719"];
+            return Language.listId["id7719"];
         }
     }
 

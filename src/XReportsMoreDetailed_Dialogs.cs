@@ -17,7 +17,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id7862"];
+			return Language.listId["id7862"];
 		}
 	}
 
@@ -25,7 +25,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id970"];
+			return Language.listId["id970"];
 		}
 	}
 
@@ -33,7 +33,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2338"];
+			return Language.listId["id2338"];
 		}
 	}
 
@@ -41,7 +41,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id8043"];
+			return Language.listId["id8043"];
 		}
 	}
 
@@ -49,7 +49,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2358"];
+			return Language.listId["id2358"];
 		}
 	}
 
@@ -57,7 +57,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2363"];
+			return Language.listId["id2363"];
 		}
 	}
 
@@ -65,7 +65,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id7503"];
+			return Language.listId["id7503"];
 		}
 	}
 
@@ -73,7 +73,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2327"];
+			return Language.listId["id2327"];
 		}
 	}
 
@@ -85,7 +85,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id214"];
+			return Language.listId["id214"];
 		}
 	}
 
@@ -93,7 +93,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2847"];
+			return Language.listId["id2847"];
 		}
 	}
 
@@ -101,7 +101,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2368"];
+			return Language.listId["id2368"];
 		}
 	}
 
@@ -109,7 +109,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2350"];
+			return Language.listId["id2350"];
 		}
 	}
 
@@ -117,7 +117,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2849"];
+			return Language.listId["id2849"];
 		}
 	}
 
@@ -128,7 +128,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2152"];
+			return Language.listId["id2152"];
 		}
 	}
 
@@ -136,7 +136,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2351"];
+			return Language.listId["id2351"];
 		}
 	}
 
@@ -148,7 +148,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id3406"];
+			return Language.listId["id3406"];
 		}
 	}
 
@@ -156,7 +156,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2359"];
+			return Language.listId["id2359"];
 		}
 	}
 
@@ -164,7 +164,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2335"];
+			return Language.listId["id2335"];
 		}
 	}
 
@@ -172,7 +172,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id1774"];
+			return Language.listId["id1774"];
 		}
 	}
 
@@ -180,7 +180,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2365"];
+			return Language.listId["id2365"];
 		}
 	}
 
@@ -188,7 +188,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2340"];
+			return Language.listId["id2340"];
 		}
 	}
 
@@ -196,7 +196,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2353"];
+			return Language.listId["id2353"];
 		}
 	}
 
@@ -204,7 +204,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2355"];
+			return Language.listId["id2355"];
 		}
 	}
 
@@ -212,7 +212,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2333"];
+			return Language.listId["id2333"];
 		}
 	}
 
@@ -220,7 +220,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id7860"];
+			return Language.listId["id7860"];
 		}
 	}
 
@@ -232,7 +232,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id11919"];
+			return Language.listId["id11919"];
 		}
 	}
 
@@ -240,7 +240,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2346"];
+			return Language.listId["id2346"];
 		}
 	}
 
@@ -248,7 +248,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2322"];
+			return Language.listId["id2322"];
 		}
 	}
 
@@ -256,7 +256,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id201"];
+			return Language.listId["id201"];
 		}
 	}
 
@@ -264,7 +264,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id1088"];
+			return Language.listId["id1088"];
 		}
 	}
 
@@ -272,7 +272,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id11501"];
+			return Language.listId["id11501"];
 		}
 	}
 
@@ -280,7 +280,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2367"];
+			return Language.listId["id2367"];
 		}
 	}
 
@@ -288,7 +288,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2850"];
+			return Language.listId["id2850"];
 		}
 	}
 
@@ -296,7 +296,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id8042"];
+			return Language.listId["id8042"];
 		}
 	}
 
@@ -304,7 +304,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id5581"];
+			return Language.listId["id5581"];
 		}
 	}
 
@@ -312,7 +312,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2364"];
+			return Language.listId["id2364"];
 		}
 	}
 
@@ -320,7 +320,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id8041"];
+			return Language.listId["id8041"];
 		}
 	}
 
@@ -328,7 +328,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id7743"];
+			return Language.listId["id7743"];
 		}
 	}
 
@@ -336,7 +336,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2370"];
+			return Language.listId["id2370"];
 		}
 	}
 
@@ -344,7 +344,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2344"];
+			return Language.listId["id2344"];
 		}
 	}
 
@@ -352,7 +352,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2326"];
+			return Language.listId["id2326"];
 		}
 	}
 
@@ -360,7 +360,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id1772"];
+			return Language.listId["id1772"];
 		}
 	}
 
@@ -368,7 +368,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2361"];
+			return Language.listId["id2361"];
 		}
 	}
 
@@ -376,7 +376,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2357"];
+			return Language.listId["id2357"];
 		}
 	}
 
@@ -384,7 +384,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2336"];
+			return Language.listId["id2336"];
 		}
 	}
 
@@ -392,7 +392,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2345"];
+			return Language.listId["id2345"];
 		}
 	}
 
@@ -400,7 +400,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2352"];
+			return Language.listId["id2352"];
 		}
 	}
 
@@ -408,7 +408,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2339"];
+			return Language.listId["id2339"];
 		}
 	}
 
@@ -416,7 +416,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id3405"];
+			return Language.listId["id3405"];
 		}
 	}
 
@@ -424,7 +424,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2329"];
+			return Language.listId["id2329"];
 		}
 	}
 
@@ -432,7 +432,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2334"];
+			return Language.listId["id2334"];
 		}
 	}
 
@@ -440,7 +440,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2360"];
+			return Language.listId["id2360"];
 		}
 	}
 
@@ -448,7 +448,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id1773"];
+			return Language.listId["id1773"];
 		}
 	}
 
@@ -456,7 +456,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id7505"];
+			return Language.listId["id7505"];
 		}
 	}
 
@@ -464,7 +464,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id200"];
+			return Language.listId["id200"];
 		}
 	}
 
@@ -472,7 +472,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2362"];
+			return Language.listId["id2362"];
 		}
 	}
 
@@ -480,7 +480,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2343"];
+			return Language.listId["id2343"];
 		}
 	}
 
@@ -488,7 +488,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id7861"];
+			return Language.listId["id7861"];
 		}
 	}
 
@@ -496,7 +496,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id3459"];
+			return Language.listId["id3459"];
 		}
 	}
 
@@ -504,7 +504,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id7863"];
+			return Language.listId["id7863"];
 		}
 	}
 
@@ -512,7 +512,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2349"];
+			return Language.listId["id2349"];
 		}
 	}
 
@@ -520,7 +520,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2324"];
+			return Language.listId["id2324"];
 		}
 	}
 
@@ -528,7 +528,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2354"];
+			return Language.listId["id2354"];
 		}
 	}
 
@@ -536,7 +536,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2321"];
+			return Language.listId["id2321"];
 		}
 	}
 
@@ -544,7 +544,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2366"];
+			return Language.listId["id2366"];
 		}
 	}
 
@@ -552,7 +552,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2347"];
+			return Language.listId["id2347"];
 		}
 	}
 
@@ -560,7 +560,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id213"];
+			return Language.listId["id213"];
 		}
 	}
 
@@ -568,7 +568,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2348"];
+			return Language.listId["id2348"];
 		}
 	}
 
@@ -576,7 +576,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2356"];
+			return Language.listId["id2356"];
 		}
 	}
 
@@ -584,7 +584,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2323"];
+			return Language.listId["id2323"];
 		}
 	}
 
@@ -592,7 +592,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2369"];
+			return Language.listId["id2369"];
 		}
 	}
 
@@ -600,7 +600,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2341"];
+			return Language.listId["id2341"];
 		}
 	}
 
@@ -608,7 +608,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id7449"];
+			return Language.listId["id7449"];
 		}
 	}
 
@@ -616,7 +616,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2325"];
+			return Language.listId["id2325"];
 		}
 	}
 
@@ -624,7 +624,7 @@ public class XReportsMoreDetailed_Dialogs
 	{
 		get
 		{
-			return (string)Language.listId["id2328"];
+			return Language.listId["id2328"];
 		}
 	}
 

@@ -8,96 +8,96 @@ public class XResearches_Dialog
     /// <summary>
     /// Исследования
     /// </summary>
-    public string Window_Name { get { return (string)Language.listId["id661"]; } }
+    public string Window_Name { get { return Language.listId["id661"]; } }
     /// <summary>
     /// Требования для исследования:
     /// </summary>
-    public string RequirementsForResearch { get { return (string)Language.listId["id920"]; } }
+    public string RequirementsForResearch { get { return Language.listId["id920"]; } }
     /// <summary>
     /// Стоимость исследования:
     /// </summary>
-    public string CostOfResearch { get { return (string)Language.listId["id916"]; } }
+    public string CostOfResearch { get { return Language.listId["id916"]; } }
     /// <summary>
     /// Изучен из
     /// </summary>
-    public string LearnedOf { get { return (string)Language.listId["id667"]; } }
+    public string LearnedOf { get { return Language.listId["id667"]; } }
     /// <summary>
     /// Уровень умения
     /// </summary>
-    public string SkillLevel { get { return (string)Language.listId["id914"]; } }
+    public string SkillLevel { get { return Language.listId["id914"]; } }
     /// <summary>
     /// Отмена исследования
     /// </summary>
-    public string ResearchCancel { get { return (string)Language.listId["id871"]; } }
+    public string ResearchCancel { get { return Language.listId["id871"]; } }
     /// <summary>
     /// Информация
     /// </summary>
-    public string Tab_Info { get { return (string)Language.listId["id662"]; } }
+    public string Tab_Info { get { return Language.listId["id662"]; } }
     /// <summary>
     /// Мощь:
     /// </summary>
-    public string Power { get { return (string)Language.listId["id1066"]; } }
+    public string Power { get { return Language.listId["id1066"]; } }
     /// <summary>
     /// Выучен
     /// </summary>
-    public string Learned { get { return (string)Language.listId["id6085"]; } }
+    public string Learned { get { return Language.listId["id6085"]; } }
     /// <summary>
     /// Изучить за потраченные материалы:
     /// </summary>
-    public string LearnForResources { get { return (string)Language.listId["id917"]; } }
+    public string LearnForResources { get { return Language.listId["id917"]; } }
     /// <summary>
     /// Research is looked up by fixed key on each read, so it follows the current language, unlike
     /// the cached lists below.
     /// </summary>
-    public string Research { get { return (string)Language.listId["id923"]; } }
+    public string Research { get { return Language.listId["id923"]; } }
     /// <summary>
     /// Вы действительно хотите отменить исследование умения?
     /// </summary>
-    public string YouSureYouWantCancelResearch { get { return (string)Language.listId["id922"]; } }
+    public string YouSureYouWantCancelResearch { get { return Language.listId["id922"]; } }
     /// <summary>
     /// Опыт:
     /// </summary>
-    public string Experience { get { return (string)Language.listId["id1065"]; } }
+    public string Experience { get { return Language.listId["id1065"]; } }
     /// <summary>
     /// Значение:
     /// </summary>
-    public string Value { get { return (string)Language.listId["id1067"]; } }
+    public string Value { get { return Language.listId["id1067"]; } }
     /// <summary>
     /// Уровень:
     /// </summary>
-    public string Level { get { return (string)Language.listId["id951"]; } }
+    public string Level { get { return Language.listId["id951"]; } }
     /// <summary>
     /// Исследование
     /// </summary>
-    public string Tab_Research { get { return (string)Language.listId["id663"]; } }
+    public string Tab_Research { get { return Language.listId["id663"]; } }
     /// <summary>
     /// Вы не можете сейчас исследовать, ожидайте пока закончится другое исследование
     /// </summary>
-    public string YouCantResearchNowAnotherOneIsInProgress { get { return (string)Language.listId["id1032"]; } }
+    public string YouCantResearchNowAnotherOneIsInProgress { get { return Language.listId["id1032"]; } }
     /// <summary>
     /// Награда за изучение:
     /// </summary>
-    public string RewardForImprove { get { return (string)Language.listId["id915"]; } }
+    public string RewardForImprove { get { return Language.listId["id915"]; } }
     /// <summary>
     /// Изучение умения позволит вам существенно улучшить ваш город
     /// </summary>
-    public string KnowledgeLearningAllowsYouToSubstantially { get { return (string)Language.listId["id12139"]; } }
+    public string KnowledgeLearningAllowsYouToSubstantially { get { return Language.listId["id12139"]; } }
     /// <summary>
     /// N из N
     /// </summary>
-    public string NOfN { get { return (string)Language.listId["id6086"]; } }
+    public string NOfN { get { return Language.listId["id6086"]; } }
     /// <summary>
     /// Сэкономьте на времени и материалах
     /// </summary>
-    public string SaveOnTimeAndResources { get { return (string)Language.listId["id918"]; } }
+    public string SaveOnTimeAndResources { get { return Language.listId["id918"]; } }
     /// <summary>
     /// Система исследований:
     /// </summary>
-    public string ResearchInProgress { get { return (string)Language.listId["id919"]; } }
+    public string ResearchInProgress { get { return Language.listId["id919"]; } }
     /// <summary>
     /// Бонусы
     /// </summary>
-    public string Bonuses { get { return (string)Language.listId["id215"]; } }
+    public string Bonuses { get { return Language.listId["id215"]; } }
 
     /// <summary>
     /// Бонусы от исследований

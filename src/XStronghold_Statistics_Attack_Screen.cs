@@ -6,16 +6,16 @@ using SimpleJson;
 /// </summary>
 public class XStronghold_Statistics_Attack_Screen
 {
-	public string TotalAttacksMade				{get{return (string) Language.listId["id2553"];}} 
-	public string SuccessfulAttacksOnCities				{get{return (string) Language.listId["id2558"];}} 
-	public string TotalAttacksMadeOnResourseLocations				{get{return (string) Language.listId["id2561"];}} 
-	public string TotalAttacksOnCitiesMade				{get{return (string) Language.listId["id2557"];}} 
+	public string TotalAttacksMade				{get{return Language.listId["id2553"];}} 
+	public string SuccessfulAttacksOnCities				{get{return Language.listId["id2558"];}} 
+	public string TotalAttacksMadeOnResourseLocations				{get{return Language.listId["id2561"];}} 
+	public string TotalAttacksOnCitiesMade				{get{return Language.listId["id2557"];}} 
 	/// <summary>
 	/// The two ratio labels use separate keys, id2555 and id2564, one per target kind.
 	/// </summary>
-	public string RatioWinsDefeatsOfAttacksOnResourseLocations				{get{return (string) Language.listId["id2564"];}} 
-	public string UnsuccessfulAttacksOnResourceLocations				{get{return (string) Language.listId["id2563"];}} 
-	public string UnsuccessfulAttacksOnCities				{get{return (string) Language.listId["id2559"];}} 
-	public string SuccessfulAttacksOnResourceLocations				{get{return (string) Language.listId["id2562"];}} 
-	public string RatioOfSuccessfulUnsuccessfulAttacksOnCities				{get{return (string) Language.listId["id2555"];}} 
+	public string RatioWinsDefeatsOfAttacksOnResourseLocations				{get{return Language.listId["id2564"];}} 
+	public string UnsuccessfulAttacksOnResourceLocations				{get{return Language.listId["id2563"];}} 
+	public string UnsuccessfulAttacksOnCities				{get{return Language.listId["id2559"];}} 
+	public string SuccessfulAttacksOnResourceLocations				{get{return Language.listId["id2562"];}} 
+	public string RatioOfSuccessfulUnsuccessfulAttacksOnCities				{get{return Language.listId["id2555"];}} 
 }

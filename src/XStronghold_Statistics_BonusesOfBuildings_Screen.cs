@@ -6,15 +6,15 @@ using SimpleJson;
 /// </summary>
 public class XStronghold_Statistics_BonusesOfBuildings_Screen
 {
-	public string AdditionalInformationAboutAttack				{get{return (string) Language.listId["id2682"];}} 
-	public string AttackOfForces				{get{return (string) Language.listId["id2548"];}} 
-	public string ProtectionAgainstAttacks				{get{return (string) Language.listId["id2681"];}} 
-	public string CaravanStatistics				{get{return (string) Language.listId["id7716"];}} 
-	public string SpeedOfResearchesImprovement				{get{return (string) Language.listId["id2551"];}} 
-	public string DefenceOfCity				{get{return (string) Language.listId["id2547"];}} 
-	public string CapacityOfForces				{get{return (string) Language.listId["id2549"];}} 
-	public string SpeedOfMarches				{get{return (string) Language.listId["id2552"];}} 
-	public string SpeedOfTrainingWarriors				{get{return (string) Language.listId["id2550"];}} 
+	public string AdditionalInformationAboutAttack				{get{return Language.listId["id2682"];}} 
+	public string AttackOfForces				{get{return Language.listId["id2548"];}} 
+	public string ProtectionAgainstAttacks				{get{return Language.listId["id2681"];}} 
+	public string CaravanStatistics				{get{return Language.listId["id7716"];}} 
+	public string SpeedOfResearchesImprovement				{get{return Language.listId["id2551"];}} 
+	public string DefenceOfCity				{get{return Language.listId["id2547"];}} 
+	public string CapacityOfForces				{get{return Language.listId["id2549"];}} 
+	public string SpeedOfMarches				{get{return Language.listId["id2552"];}} 
+	public string SpeedOfTrainingWarriors				{get{return Language.listId["id2550"];}} 
 
 	/// <summary>
 	/// Built once on first read, then reused.

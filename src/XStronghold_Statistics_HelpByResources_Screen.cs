@@ -8,105 +8,105 @@ public class XStronghold_Statistics_HelpByResources_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id2571"];
+			return Language.listId["id2571"];
 		}
 	}
 	public string SentResourseAsHelp
 	{
 		get
 		{
-			return (string)Language.listId["id2882"];
+			return Language.listId["id2882"];
 		}
 	}
 	public string ReceivedResourseAsHelp
 	{
 		get
 		{
-			return (string)Language.listId["id2883"];
+			return Language.listId["id2883"];
 		}
 	}
 	public string Food
 	{
 		get
 		{
-			return (string)Language.listId["id2567"];
+			return Language.listId["id2567"];
 		}
 	}
 	public string ReceivedResourcesFromAllies
 	{
 		get
 		{
-			return (string)Language.listId["id2838"];
+			return Language.listId["id2838"];
 		}
 	}
 	public string Silver
 	{
 		get
 		{
-			return (string)Language.listId["id2570"];
+			return Language.listId["id2570"];
 		}
 	}
 	public string RatioOfSentReceivedResources
 	{
 		get
 		{
-			return (string)Language.listId["id2839"];
+			return Language.listId["id2839"];
 		}
 	}
 	public string RequestedHelpOfClan
 	{
 		get
 		{
-			return (string)Language.listId["id2834"];
+			return Language.listId["id2834"];
 		}
 	}
 	public string ReceivedFromOtherPlayers
 	{
 		get
 		{
-			return (string)Language.listId["id2566"];
+			return Language.listId["id2566"];
 		}
 	}
 	public string Stone
 	{
 		get
 		{
-			return (string)Language.listId["id2569"];
+			return Language.listId["id2569"];
 		}
 	}
 	public string ProvidedHelpToClan
 	{
 		get
 		{
-			return (string)Language.listId["id2835"];
+			return Language.listId["id2835"];
 		}
 	}
 	public string SentToOtherPlayers
 	{
 		get
 		{
-			return (string)Language.listId["id2565"];
+			return Language.listId["id2565"];
 		}
 	}
 	public string SentResourcesToAllies
 	{
 		get
 		{
-			return (string)Language.listId["id2837"];
+			return Language.listId["id2837"];
 		}
 	}
 	public string Wood
 	{
 		get
 		{
-			return (string)Language.listId["id2568"];
+			return Language.listId["id2568"];
 		}
 	}
 	public string RatioOfRequestedProvidedHelp
 	{
 		get
 		{
-			return (string)Language.listId["id2836"];
+			return Language.listId["id2836"];
 		}
 	}
 }

@@ -11,83 +11,83 @@ public class XVIP_Purchase_Dialog
     /// <summary>
     /// Увеличеаем бонус к шансу добычи материалов на 15%
     /// </summary>
-    public string IncreaseOfDropChanceOfMaterials { get { return (string)Language.listId["id1954"]; } }
+    public string IncreaseOfDropChanceOfMaterials { get { return Language.listId["id1954"]; } }
     /// <summary>
     /// Увеличиваем атаку сил на 10%
     /// </summary>
-    public string IncreaseOfAttackPowerOfForces { get { return (string)Language.listId["id1937"]; } }
+    public string IncreaseOfAttackPowerOfForces { get { return Language.listId["id1937"]; } }
     /// <summary>
     /// Улучшить свой аккаунт можно используя очки доблести
     /// </summary>
-    public string YouCanImproveAccountUsingVipPoints { get { return (string)Language.listId["id1931"]; } }
+    public string YouCanImproveAccountUsingVipPoints { get { return Language.listId["id1931"]; } }
     /// <summary>
     /// Выигрыш
     /// </summary>
-    public string Win_Name { get { return (string)Language.listId["id1930"]; } }
+    public string Win_Name { get { return Language.listId["id1930"]; } }
     /// <summary>
     /// Увеличиваем защиту и моральный дух сил на 10%
     /// </summary>
-    public string IncreaseOfProtectionOfForces { get { return (string)Language.listId["id1938"]; } }
+    public string IncreaseOfProtectionOfForces { get { return Language.listId["id1938"]; } }
     /// <summary>
     /// Добавляем производство всех ресурсов 25%
     /// </summary>
-    public string IncreaseOfProductionOfAllResources { get { return (string)Language.listId["id1935"]; } }
+    public string IncreaseOfProductionOfAllResources { get { return Language.listId["id1935"]; } }
     /// <summary>
     /// Отображение времени восстановления дикикх земель
     /// </summary>
-    public string DisplayOfRestoreTimeOfWildLands { get { return (string)Language.listId["id1933"]; } }
+    public string DisplayOfRestoreTimeOfWildLands { get { return Language.listId["id1933"]; } }
     /// <summary>
     /// Вы можете улучшить статус до золотого в течение оставшегося времени для
     /// </summary>
-    public string YouCanImproveStatusUpToGoldenForRemainingTimeFor { get { return (string)Language.listId["id1959"]; } }
+    public string YouCanImproveStatusUpToGoldenForRemainingTimeFor { get { return Language.listId["id1959"]; } }
     /// <summary>
     /// Отображение иконки VIP статуса в чате
     /// </summary>
-    public string VipStatusIconDisplayInChat { get { return (string)Language.listId["id1932"]; } }
+    public string VipStatusIconDisplayInChat { get { return Language.listId["id1932"]; } }
     /// <summary>
     /// Купить
     /// </summary>
-    public string Purchase { get { return (string)Language.listId["id1944"]; } }
+    public string Purchase { get { return Language.listId["id1944"]; } }
     /// <summary>
     /// Сокращаем потребление пищи отрядами если атакованы диким отрядом. Чем выше левел дикого
     /// </summary>
-    public string ReductionOfFoodConsumptionByForces { get { return (string)Language.listId["id1943"]; } }
+    public string ReductionOfFoodConsumptionByForces { get { return Language.listId["id1943"]; } }
     /// <summary>
     /// А также ускорение перемещения стандартных сил по кратчайшему маршруту в 2!
     /// </summary>
-    public string SpeedUpOfForcesMovementOnMarch { get { return (string)Language.listId["id1936"]; } }
+    public string SpeedUpOfForcesMovementOnMarch { get { return Language.listId["id1936"]; } }
     /// <summary>
     /// Вы можете улучшить статус до серебряного в течение оставшегося времени для
     /// </summary>
-    public string YouCanImproveStatusUpToSilverForRemainingTimeFor { get { return (string)Language.listId["id2013"]; } }
+    public string YouCanImproveStatusUpToSilverForRemainingTimeFor { get { return Language.listId["id2013"]; } }
     /// <summary>
     /// Скидка на кол-во дней
     /// </summary>
-    public string DiscountForTheNumberOfDays { get { return (string)Language.listId["id1951"]; } }
+    public string DiscountForTheNumberOfDays { get { return Language.listId["id1951"]; } }
     /// <summary>
     /// Выберите количество дней, в течение которых вы хотите улучшить ваш аккаунт:
     /// </summary>
-    public string ChooseNumberOfDaysForWhichYouWantToImproveYourAccount { get { return (string)Language.listId["id1945"]; } }
+    public string ChooseNumberOfDaysForWhichYouWantToImproveYourAccount { get { return Language.listId["id1945"]; } }
     /// <summary>
     /// Автоматическая перевозка отрядов после тренировки в кладовую
     /// </summary>
-    public string ForcesAutomaticallyTransferAfterTrainingInStorage { get { return (string)Language.listId["id1934"]; } }
+    public string ForcesAutomaticallyTransferAfterTrainingInStorage { get { return Language.listId["id1934"]; } }
     /// <summary>
     /// Вы не можете активировать этот класс аккаунта так как у вас уже есть активный класс с более высоким титулом
     /// </summary>
-    public string YouCantActivateLowerClassAccount { get { return (string)Language.listId["id1956"]; } }
+    public string YouCantActivateLowerClassAccount { get { return Language.listId["id1956"]; } }
     /// <summary>
     /// Цена со скидкой
     /// </summary>
-    public string PriceWithDiscount { get { return (string)Language.listId["id1952"]; } }
+    public string PriceWithDiscount { get { return Language.listId["id1952"]; } }
     /// <summary>
     /// Выберите большее количество дней покупки, чтобы получить скидку
     /// </summary>
-    public string ChooseGreaterNumberOfDaysAndGetADiscount { get { return (string)Language.listId["id1953"]; } }
+    public string ChooseGreaterNumberOfDaysAndGetADiscount { get { return Language.listId["id1953"]; } }
     /// <summary>
     /// Осталось времени:
     /// </summary>
-    public string TimeLeft { get { return (string)Language.listId["id1957"]; } }
+    public string TimeLeft { get { return Language.listId["id1957"]; } }
     /// <summary>
     /// Типы VIP аккаунтов
     /// </summary>

@@ -7,11 +7,11 @@ using SimpleJson;
 /// </summary>
 public class XVip_Bonuses_Screen
 {
-	public string CurrentLevel				{get{return (string) Language.listId["id2947"];}} 
-	public string NotEnoughVipPoints				{get{return (string) Language.listId["id2946"];}} 
-	public string Win_Name				{get{return (string) Language.listId["id2943"];}} 
-	public string Activated				{get{return (string) Language.listId["id2945"];}} 
-	public string Level				{get{return (string) Language.listId["id2944"];}} 
+	public string CurrentLevel				{get{return Language.listId["id2947"];}} 
+	public string NotEnoughVipPoints				{get{return Language.listId["id2946"];}} 
+	public string Win_Name				{get{return Language.listId["id2943"];}} 
+	public string Activated				{get{return Language.listId["id2945"];}} 
+	public string Level				{get{return Language.listId["id2944"];}} 
 
 	/// <summary>
 	/// Cache for BonusList. It stays null until the first read, then holds the array for the

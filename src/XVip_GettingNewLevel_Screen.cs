@@ -10,7 +10,7 @@ public class XVip_GettingNewLevel_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id2940"];
+			return Language.listId["id2940"];
 		}
 	}
 
@@ -18,7 +18,7 @@ public class XVip_GettingNewLevel_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id713"];
+			return Language.listId["id713"];
 		}
 	}
 
@@ -26,7 +26,7 @@ public class XVip_GettingNewLevel_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id12481"];
+			return Language.listId["id12481"];
 		}
 	}
 
@@ -34,7 +34,7 @@ public class XVip_GettingNewLevel_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id2939"];
+			return Language.listId["id2939"];
 		}
 	}
 
@@ -42,7 +42,7 @@ public class XVip_GettingNewLevel_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id2941"];
+			return Language.listId["id2941"];
 		}
 	}
 
@@ -54,7 +54,7 @@ public class XVip_GettingNewLevel_Screen
 	{
 		get
 		{
-			return (string)Language.listId["id2942"];
+			return Language.listId["id2942"];
 		}
 	}
 }
