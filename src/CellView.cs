@@ -105,13 +105,13 @@ public class CellView : InteractiveMapObject
             return;
         }
 
-        var viewLabelPrefab = (GameObject)Instantiate(viewLabelResource);
+        var placementLabel = (GameObject)Instantiate(viewLabelResource);
 
-        viewLabelPrefab.name = "placementLabel";
+        placementLabel.name = "placementLabel";
         // Parenting before setting localPosition makes the offset relative to this cell.
-        viewLabelPrefab.transform.parent = transform;
-        viewLabelPrefab.transform.localPosition = new Vector3(50f, -60f);
-        var viewLabelView = viewLabelPrefab.GetComponent<ViewLabel>();
+        placementLabel.transform.parent = transform;
+        placementLabel.transform.localPosition = new Vector3(50f, -60f);
+        var viewLabelView = placementLabel.GetComponent<ViewLabel>();
         viewLabelView.Init(PlacementId, false);
     }
 }
